@@ -1,0 +1,11 @@
+namespace Model
+{
+   /// <summary>
+   /// Declares no members.
+   /// </summary>
+   public class Class1
+    {
+   
+       
+    }
+}
