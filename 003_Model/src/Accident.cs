@@ -1,5 +1,5 @@
 using System;
-namespace Model
+namespace Solbevel.Car.Net.Model
 {
 	///<summary>
 	///车辆事故表

@@ -1,5 +1,5 @@
 using System;
-namespace Model
+namespace Solbevel.Car.Net.Model
 {
     /// <summary>
     /// Accounts_PermissionCategories:实体类(属性说明自动提取数据库字段的描述信息)

@@ -1,6 +1,6 @@
 using System;
 
-namespace Model
+namespace Solbevel.Car.Net.Model
 {
     /// <summary>
     /// Permission entry; CategoryID links it to Accounts_PermissionCategories.CategoryID, with no

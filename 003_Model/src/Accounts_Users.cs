@@ -1,6 +1,6 @@
 using System;
 
-namespace Model
+namespace Solbevel.Car.Net.Model.acc
 {
     /// <summary>
     /// Serializable account record; the byte arrays are held by reference, so a caller that mutates

@@ -1,6 +1,6 @@
 using System;
 
-namespace Model
+namespace Solbevel.Car.Net.Model
 {
 	/// <summary>
 	/// Base_Department:实体类(属性说明自动提取数据库字段的描述信息)

@@ -3,7 +3,7 @@ using System;
 /***********************************
  * 交易记录
  */
-namespace Model
+namespace Solbevel.Car.Net.Model
 {
     /// <summary>
     /// Serializable, like Customer. Most fields are Nullable so that an absent date, amount or user

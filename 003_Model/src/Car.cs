@@ -1,6 +1,6 @@
 using System;
 
-namespace Model
+namespace Solbevel.Car.Net.Model
 {
     /// <summary>
     /// 出租车信息实体
@@ -439,6 +439,14 @@ namespace Model
         {
             set { _overtimeprie = value; }
             get { return _overtimeprie; }
+        }
+        /// <summary>
+        /// 每天公里数
+        /// </summary>
+        public int DayKm
+        {
+            set { _daykm = value; }
+            get { return _daykm; }
         }
         /// <summary>
         /// 部门ID

@@ -1,4 +1,4 @@
-namespace Model
+namespace Solbevel.Car.Net.Model
 {
    /// <summary>
    /// Declares no members.

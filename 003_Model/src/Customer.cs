@@ -5,7 +5,7 @@ using System;
  * ==========
  * 主要用于出租车的信息操作
  */
-namespace Model
+namespace Solbevel.Car.Net.Model
 {
     /// <summary>
     /// Serializable so whole instances, including the image byte arrays, can be copied or sent as

@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-namespace Model
+namespace Solbevel.Car.Net.Model
 {
 	///<summary>
 	///违章表

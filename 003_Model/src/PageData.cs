@@ -1,4 +1,4 @@
-namespace Model
+namespace Solbevel.Car.Net.Model
 {
     /// <summary>
     /// Model中页面搜索传参封装对象

@@ -1,6 +1,6 @@
 using System;
 
-namespace Model
+namespace Solbevel.Car.Net.Model
 {
     /// <summary>
     /// Marked [Serializable] so instances can be passed between layers by binary serialization;

@@ -1,5 +1,5 @@
 using System;
-namespace Model
+namespace Solbevel.Car.Net.Model
 {
 	///<summary>
 	///提醒设置表

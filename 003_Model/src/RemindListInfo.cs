@@ -1,4 +1,4 @@
-namespace Model
+namespace Solbevel.Car.Net.Model
 {
    /// <summary>
    /// Plain holder for one reminder row. It is not marked Serializable, unlike Customer, Car and

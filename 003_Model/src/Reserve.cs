@@ -1,5 +1,5 @@
 using System;
-namespace Model
+namespace Solbevel.Car.Net.Model
 {    
     /// <summary>
     /// Car_Reserve 实体类 预订单

@@ -2,7 +2,7 @@ using System;
 
 using System.Web.Services.Protocols;  //自定义SOAP头包
 
-namespace Model
+namespace Solbevel.Car.Net.Model
 {
     /// <summary>
     /// Derives from SoapHeader so an ASMX web method can receive these values in the SOAP header of

@@ -6,7 +6,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Solbevel.Car.Net.UI.CompanySvc;
-using Model;
+using Solbevel.Car.Net.Model;
 namespace Solbevel.Car.Net.UI.OrderModel
 {
     /// <summary>

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ServiceModel;
 using Solbevel.Car.Net.UI.DataConvert;
-using Model;
+using Solbevel.Car.Net.Model;
 using Solbevel.Car.Net.UI.PopupDialog;
 
 namespace Solbevel.Car.Net.UI.OrderModel

@@ -3,7 +3,7 @@ using System.Data;
 using System.IO;
 using Microsoft.Office.Interop.Word;
 
-using Model;
+using Solbevel.Car.Net.Model;
 using Solbevel.Car.Net.UI.SystemHelp;
 
 namespace Solbevel.Car.Net.UI.PrintExport
