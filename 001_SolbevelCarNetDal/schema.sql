@@ -97,7 +97,7 @@ CREATE TABLE BillingDetails (
   ImportAmount DECIMAL(18,2),
   EndBookDate DATETIME,
   InputUserID INT,
-  IntoSectionContent VARCHAR(100)
+  IntoSectionContent VARCHAR(500)
 );
 
 CREATE TABLE Car (
@@ -647,3 +647,12 @@ INSERT INTO Accounts_Roles (Description) VALUES ('系统管理员'), ('驾驶员
 INSERT INTO Accounts_Users (UserName, Password, TrueName, Sex, State, RoleId, InputTime)
 VALUES ('admin', CONVERT('123456' USING utf8mb4), '管理员', '男', 1, 1, NOW());
 INSERT INTO Company (ComName, ComAddr, Tel, Fax, EMail) VALUES ('汽车租赁公司', '北京市', '010-12345678', '010-12345679', 'service@example.com');
+
+DELIMITER ;;
+CREATE PROCEDURE BillingDetails_ADD(OUT BillingDetailsID INT, IN IntoSectionID INT, IN CustomerID INT, IN IntoSectionDate DATETIME, IN InpuTime DATETIME, IN IntoSectionType VARCHAR(100), IN ImportBank VARCHAR(100), IN ImportBankAccount VARCHAR(100), IN CollectionType VARCHAR(100), IN ReceivingBank VARCHAR(100), IN ReceivingBankAccount VARCHAR(100), IN ReceivingBankCom VARCHAR(100), IN ImportAmount DECIMAL(18,2), IN EndBookDate DATETIME, IN InputUserID INT, IN IntoSectionContent VARCHAR(500))
+BEGIN
+  INSERT INTO BillingDetails (IntoSectionID, CustomerID, IntoSectionDate, InpuTime, IntoSectionType, ImportBank, ImportBankAccount, CollectionType, ReceivingBank, ReceivingBankAccount, ReceivingBankCom, ImportAmount, EndBookDate, InputUserID, IntoSectionContent)
+  VALUES (IntoSectionID, CustomerID, IntoSectionDate, InpuTime, IntoSectionType, ImportBank, ImportBankAccount, CollectionType, ReceivingBank, ReceivingBankAccount, ReceivingBankCom, ImportAmount, EndBookDate, InputUserID, IntoSectionContent);
+  SET BillingDetailsID = LAST_INSERT_ID();
+END;;
+DELIMITER ;
