@@ -110,7 +110,7 @@ namespace Solbevel.Car.Net.WebService.Tests
         }
 
         [Fact]
-        public void SoapCallOverHttpToTheStartedHost()
+        public async System.Threading.Tasks.Task SoapCallOverHttpToTheStartedHost()
         {
             string envelope = "<?xml version=\"1.0\" encoding=\"utf-8\"?><s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Header>"
                 + "<SoapHeaderClass xmlns=\"http://tempuri.org/\"><SessionID>00000000-0000-0000-0000-000000000000</SessionID><UserID>1</UserID><UserName>admin</UserName></SoapHeaderClass>"
@@ -118,7 +118,8 @@ namespace Solbevel.Car.Net.WebService.Tests
             HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, "http://127.0.0.1:8088/Accounts_UsersService.asmx");
             request.Content = new StringContent(envelope, Encoding.UTF8, "text/xml");
             request.Headers.Add("SOAPAction", "\"http://tempuri.org/CheckLogin\"");
-            string answer = new HttpClient().SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+            HttpResponseMessage response = await new HttpClient().SendAsync(request);
+            string answer = await response.Content.ReadAsStringAsync();
             Assert.Contains("<CheckLoginResult>" + Scalar("select UserID from Accounts_Users where UserName='admin'") + "</CheckLoginResult>", answer);
         }
     }

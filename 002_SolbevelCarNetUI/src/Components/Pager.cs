@@ -1,0 +1,88 @@
+using System;
+using System.Windows.Forms;
+
+namespace Solbevel.Car.Net.UI.Components
+{
+    /// <summary>
+    /// 翻页时取数据，返回总行数
+    /// </summary>
+    public delegate int EventPagingHandler(EventPagingArg e);
+
+    /// <summary>
+    /// 分页条：首页、上一页、下一页、尾页，显示页数和行数
+    /// </summary>
+    public partial class Pager : UserControl
+    {
+        public Pager()
+        {
+            InitializeComponent();
+        }
+
+        public event EventPagingHandler EventPaging;
+
+        /// <summary>
+        /// 当前页号
+        /// </summary>
+        public int PageCurrent { get; set; }
+
+        /// <summary>
+        /// 每页行数
+        /// </summary>
+        public int PageSize { get; set; }
+
+        /// <summary>
+        /// 总页数
+        /// </summary>
+        public int PageCount { get; set; }
+
+        /// <summary>
+        /// 总行数
+        /// </summary>
+        public int NMax { get; set; }
+
+        /// <summary>
+        /// 取当前页的数据，刷新页数、行数和按钮
+        /// </summary>
+        public void Bind()
+        {
+            if (EventPaging != null)
+            {
+                NMax = EventPaging(new EventPagingArg(PageCurrent));
+            }
+            PageCount = PageSize > 0 ? (NMax + PageSize - 1) / PageSize : 0;
+            if (PageCurrent > PageCount)
+            {
+                PageCurrent = PageCount;
+            }
+            lblPageInfo.Text = string.Format("第 {0}/{1} 页  共 {2} 条", PageCurrent, PageCount, NMax);
+            btnFirst.Enabled = btnPrevious.Enabled = PageCurrent > 1;
+            btnNext.Enabled = btnLast.Enabled = PageCurrent < PageCount;
+        }
+
+        private void GoTo(int page)
+        {
+            PageCurrent = page;
+            Bind();
+        }
+
+        private void btnFirst_Click(object sender, EventArgs e)
+        {
+            GoTo(1);
+        }
+
+        private void btnPrevious_Click(object sender, EventArgs e)
+        {
+            GoTo(PageCurrent - 1);
+        }
+
+        private void btnNext_Click(object sender, EventArgs e)
+        {
+            GoTo(PageCurrent + 1);
+        }
+
+        private void btnLast_Click(object sender, EventArgs e)
+        {
+            GoTo(PageCount);
+        }
+    }
+}
