@@ -54,7 +54,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
         {
             overlay.FadeIn();
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-            SoapHeaderClass sopaHeader = new SoapHeaderClass();
+            ArchivesSvc.SoapHeaderClass sopaHeader = new ArchivesSvc.SoapHeaderClass();
             DataSet dsBrand = null;
 
             ServiceManipulator.SafeAsyncExecution<ArchivesServiceSoapClient>(
@@ -118,7 +118,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
 
             overlay.FadeIn();
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-            SoapHeaderClass sopaHeader = new SoapHeaderClass();
+            CarSvc.SoapHeaderClass sopaHeader = new CarSvc.SoapHeaderClass();
             DataSet dsCars = null;
             ServiceManipulator.SafeAsyncExecution<CarServiceSoapClient>(
                                         proxy => proxy.GetAllListForSearchCondistion(sopaHeader, strSql),
@@ -200,7 +200,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
                 {
                     overlay.FadeIn();
                     System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-                    SoapHeaderClass sopaHeaderReserveSvc = new SoapHeaderClass();
+                    ReserveSvc.SoapHeaderClass sopaHeaderReserveSvc = new ReserveSvc.SoapHeaderClass();
 
                     ServiceManipulator.SafeAsyncExecution<ReserveServiceSoapClient>(
                                                 proxy => proxy.Delete(sopaHeaderReserveSvc, Convert.ToInt32(id)),
@@ -397,7 +397,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
             DataSet ds = null;
             dgvDriverInfo.DataSource = null;
             dgvDriverInfo.AutoGenerateColumns = false;
-            SoapHeaderClass sopaHeader = new SoapHeaderClass();
+            CarSvc.SoapHeaderClass sopaHeader = new CarSvc.SoapHeaderClass();
             ServiceManipulator.SafeAsyncExecution<CarServiceSoapClient>(
                                         proxy => proxy.GetList(sopaHeader, strSelectWhere),
                                         result =>
@@ -554,7 +554,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
             DataSet ds = null;
             dgvCustomerInfo.DataSource = null;
             dgvCustomerInfo.AutoGenerateColumns = false;
-            SoapHeaderClass sopaHeader = new SoapHeaderClass();
+            CustomerSvc.SoapHeaderClass sopaHeader = new CustomerSvc.SoapHeaderClass();
             ServiceManipulator.SafeAsyncExecution<CustomerServiceSoapClient>(
                                         proxy => proxy.GetList(sopaHeader, strSelectWhere),
                                         result =>

@@ -393,7 +393,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
             this.btnReturn.PressAnimation = true;
             this.btnReturn.PressBackColor = System.Drawing.Color.LightSkyBlue;
             this.btnReturn.PressRenderingStyle = Solbevel.Car.Net.UI.Controls.SmallIconButton.ERenderingStyle.Reflect;
-            this.btnReturn.ReflectAlpha = ((short)(5));
+            this.btnReturn.ReflectAlpha = ((byte)(5));
             this.btnReturn.SelectionColor = System.Drawing.Color.Silver;
             this.btnReturn.Size = new System.Drawing.Size(110, 35);
             this.btnReturn.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
@@ -424,7 +424,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
             this.btnSave.PressAnimation = true;
             this.btnSave.PressBackColor = System.Drawing.Color.LightSkyBlue;
             this.btnSave.PressRenderingStyle = Solbevel.Car.Net.UI.Controls.SmallIconButton.ERenderingStyle.Reflect;
-            this.btnSave.ReflectAlpha = ((short)(5));
+            this.btnSave.ReflectAlpha = ((byte)(5));
             this.btnSave.SelectionColor = System.Drawing.Color.Silver;
             this.btnSave.Size = new System.Drawing.Size(110, 35);
             this.btnSave.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
@@ -455,7 +455,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
             this.btnPrint.PressAnimation = true;
             this.btnPrint.PressBackColor = System.Drawing.Color.LightSkyBlue;
             this.btnPrint.PressRenderingStyle = Solbevel.Car.Net.UI.Controls.SmallIconButton.ERenderingStyle.Reflect;
-            this.btnPrint.ReflectAlpha = ((short)(5));
+            this.btnPrint.ReflectAlpha = ((byte)(5));
             this.btnPrint.SelectionColor = System.Drawing.Color.Silver;
             this.btnPrint.Size = new System.Drawing.Size(110, 35);
             this.btnPrint.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;

@@ -100,7 +100,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             SoapHeaderClass sopaHeader = new SoapHeaderClass();
-            ServiceManipulator.SafeAsyncExecution<CarServiceSoapClient>(s => s.GetAllInfoByCondistion(sopaHeader, strSql), new ServiceManipulator.TCallback(CallGetAllInfoShortDriverByCondistion), this);
+            ServiceManipulator.SafeAsyncExecution<CarServiceSoapClient>(s => s.GetAllListForSearchCondistion(sopaHeader, strSql), new ServiceManipulator.TCallback(OnShortDriverStatisticsLoaded), this);
         }
 
         private void dgvInfoShortDriver_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
@@ -248,7 +248,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             SoapHeaderClass sopaHeader = new SoapHeaderClass();
-            ServiceManipulator.SafeAsyncExecution<CarServiceSoapClient>(s => s.GetAllInfoByCondistion(sopaHeader, strSql), new ServiceManipulator.TCallback(CallGetAllInfoLongDriverByCondistion), this);
+            ServiceManipulator.SafeAsyncExecution<CarServiceSoapClient>(s => s.GetAllListForSearchCondistion(sopaHeader, strSql), new ServiceManipulator.TCallback(OnLongDriverStatisticsLoaded), this);
         }
 
         private void dgvInfoLongDriver_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
@@ -404,7 +404,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             SoapHeaderClass sopaHeader = new SoapHeaderClass();
-            ServiceManipulator.SafeAsyncExecution<CarServiceSoapClient>(s => s.GetAllInfoByCondistion(sopaHeader, strSql), new ServiceManipulator.TCallback(CallGetAllInfoShortNotDriverByCondistion), this);
+            ServiceManipulator.SafeAsyncExecution<CarServiceSoapClient>(s => s.GetAllListForSearchCondistion(sopaHeader, strSql), new ServiceManipulator.TCallback(OnShortNotDriverStatisticsLoaded), this);
         }
 
         private void dgvInfoShortNotDriver_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
@@ -560,7 +560,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             SoapHeaderClass sopaHeader = new SoapHeaderClass();
-            ServiceManipulator.SafeAsyncExecution<CarServiceSoapClient>(s => s.GetAllInfoByCondistion(sopaHeader, strSql), new ServiceManipulator.TCallback(CallGetAllInfoLongNotDriverByCondistion), this);
+            ServiceManipulator.SafeAsyncExecution<CarServiceSoapClient>(s => s.GetAllListForSearchCondistion(sopaHeader, strSql), new ServiceManipulator.TCallback(OnLongNotDriverStatisticsLoaded), this);
         }
 
         private void dgvInfoLongNotDriver_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
