@@ -29,16 +29,80 @@ namespace Solbevel.Car.Net.UI
         private void InitializeComponent()
         {
             this.flpMenu = new System.Windows.Forms.FlowLayoutPanel();
+            this.lblReserveId = new System.Windows.Forms.Label();
+            this.txtReserveId = new System.Windows.Forms.TextBox();
+            this.btnOrderInfoView = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
+            this.btnMakeMoneyRenewal = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
+            this.btnStatisticsByCar = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
+            this.btnStatisticsByDriver = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
+            this.flpMenu.SuspendLayout();
             this.SuspendLayout();
             // 
             // flpMenu
             // 
+            this.flpMenu.Controls.Add(this.lblReserveId);
+            this.flpMenu.Controls.Add(this.txtReserveId);
+            this.flpMenu.Controls.Add(this.btnOrderInfoView);
+            this.flpMenu.Controls.Add(this.btnMakeMoneyRenewal);
+            this.flpMenu.Controls.Add(this.btnStatisticsByCar);
+            this.flpMenu.Controls.Add(this.btnStatisticsByDriver);
             this.flpMenu.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flpMenu.Location = new System.Drawing.Point(0, 0);
             this.flpMenu.Name = "flpMenu";
             this.flpMenu.Padding = new System.Windows.Forms.Padding(10);
             this.flpMenu.Size = new System.Drawing.Size(640, 200);
             this.flpMenu.TabIndex = 0;
+            // 
+            // lblReserveId
+            // 
+            this.lblReserveId.Margin = new System.Windows.Forms.Padding(3, 25, 3, 0);
+            this.lblReserveId.Name = "lblReserveId";
+            this.lblReserveId.Size = new System.Drawing.Size(50, 20);
+            this.lblReserveId.TabIndex = 0;
+            this.lblReserveId.Text = "订单Id：";
+            // 
+            // txtReserveId
+            // 
+            this.txtReserveId.Margin = new System.Windows.Forms.Padding(3, 22, 10, 0);
+            this.txtReserveId.Name = "txtReserveId";
+            this.txtReserveId.Size = new System.Drawing.Size(60, 21);
+            this.txtReserveId.TabIndex = 1;
+            // 
+            // btnOrderInfoView
+            // 
+            this.btnOrderInfoView.Icon = global::Solbevel.Car.Net.UI.Properties.Resources.document_print;
+            this.btnOrderInfoView.Name = "btnOrderInfoView";
+            this.btnOrderInfoView.Size = new System.Drawing.Size(96, 64);
+            this.btnOrderInfoView.TabIndex = 2;
+            this.btnOrderInfoView.Text = "订单详情";
+            this.btnOrderInfoView.Click += new System.EventHandler(this.btnOrderInfoView_Click);
+            // 
+            // btnMakeMoneyRenewal
+            // 
+            this.btnMakeMoneyRenewal.Icon = global::Solbevel.Car.Net.UI.Properties.Resources.document_save;
+            this.btnMakeMoneyRenewal.Name = "btnMakeMoneyRenewal";
+            this.btnMakeMoneyRenewal.Size = new System.Drawing.Size(96, 64);
+            this.btnMakeMoneyRenewal.TabIndex = 3;
+            this.btnMakeMoneyRenewal.Text = "补款续租";
+            this.btnMakeMoneyRenewal.Click += new System.EventHandler(this.btnMakeMoneyRenewal_Click);
+            // 
+            // btnStatisticsByCar
+            // 
+            this.btnStatisticsByCar.Icon = global::Solbevel.Car.Net.UI.Properties.Resources.system_search;
+            this.btnStatisticsByCar.Name = "btnStatisticsByCar";
+            this.btnStatisticsByCar.Size = new System.Drawing.Size(96, 64);
+            this.btnStatisticsByCar.TabIndex = 4;
+            this.btnStatisticsByCar.Text = "按车辆统计";
+            this.btnStatisticsByCar.Click += new System.EventHandler(this.btnStatisticsByCar_Click);
+            // 
+            // btnStatisticsByDriver
+            // 
+            this.btnStatisticsByDriver.Icon = global::Solbevel.Car.Net.UI.Properties.Resources.system_search;
+            this.btnStatisticsByDriver.Name = "btnStatisticsByDriver";
+            this.btnStatisticsByDriver.Size = new System.Drawing.Size(96, 64);
+            this.btnStatisticsByDriver.TabIndex = 5;
+            this.btnStatisticsByDriver.Text = "按驾驶员统计";
+            this.btnStatisticsByDriver.Click += new System.EventHandler(this.btnStatisticsByDriver_Click);
             // 
             // MainForm
             // 
@@ -47,6 +111,8 @@ namespace Solbevel.Car.Net.UI
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "汽车租赁管理系统";
+            this.flpMenu.ResumeLayout(false);
+            this.flpMenu.PerformLayout();
             this.ResumeLayout(false);
 
         }
@@ -54,5 +120,11 @@ namespace Solbevel.Car.Net.UI
         #endregion
 
         private System.Windows.Forms.FlowLayoutPanel flpMenu;
+        private System.Windows.Forms.Label lblReserveId;
+        private System.Windows.Forms.TextBox txtReserveId;
+        private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnOrderInfoView;
+        private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnMakeMoneyRenewal;
+        private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnStatisticsByCar;
+        private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnStatisticsByDriver;
     }
 }

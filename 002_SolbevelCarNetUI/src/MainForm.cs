@@ -1,5 +1,8 @@
 using System;
 using System.Windows.Forms;
+using Solbevel.Car.Net.UI.Common;
+using Solbevel.Car.Net.UI.OrderModel;
+using Solbevel.Car.Net.UI.StatisticsModel;
 using Solbevel.Car.Net.UI.SystemHelp;
 
 namespace Solbevel.Car.Net.UI
@@ -13,6 +16,48 @@ namespace Solbevel.Car.Net.UI
         {
             InitializeComponent();
             this.Text = "汽车租赁管理系统 - " + Login.LogTrueName;
+        }
+
+        /// <summary>
+        /// 订单Id框中的订单Id，没填数字时提示并返回0
+        /// </summary>
+        private int GetReserveId()
+        {
+            int reserveId;
+            if (!int.TryParse(txtReserveId.Text.Trim(), out reserveId) || reserveId <= 0)
+            {
+                PageCommon.Alert("请输入订单Id！", this);
+                return 0;
+            }
+            return reserveId;
+        }
+
+        private void btnOrderInfoView_Click(object sender, EventArgs e)
+        {
+            int reserveId = GetReserveId();
+            if (reserveId > 0)
+            {
+                new OrderInfoView(reserveId.ToString()).ShowDialog(this);
+            }
+        }
+
+        private void btnMakeMoneyRenewal_Click(object sender, EventArgs e)
+        {
+            int reserveId = GetReserveId();
+            if (reserveId > 0)
+            {
+                new MakeMoneyRenewal(reserveId).ShowDialog(this);
+            }
+        }
+
+        private void btnStatisticsByCar_Click(object sender, EventArgs e)
+        {
+            new StatisticsByCar().ShowDialog(this);
+        }
+
+        private void btnStatisticsByDriver_Click(object sender, EventArgs e)
+        {
+            new StatisticsByDriver().ShowDialog(this);
         }
     }
 }

@@ -17,11 +17,16 @@ namespace Solbevel.Car.Net.UI.Tests
         static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
         public static readonly List<string> Messages = new List<string>();
         public static DialogResult ConfirmAnswer = DialogResult.OK;
+        /// <summary>The file name typed into the next save dialog.</summary>
+        public static string SaveAs;
 
         static UiThread()
         {
             Thread thread = new Thread(() =>
             {
+                Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+                // as Program.Main does
+                WindowsFormsSynchronizationContext.AutoInstall = false;
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) =>
                 {
@@ -29,6 +34,12 @@ namespace Solbevel.Car.Net.UI.Tests
                     {
                         Messages.Add(dialog.Controls["lblMessage"].Text);
                         dialog.DialogResult = dialog is DialogConfirm ? ConfirmAnswer : DialogResult.OK;
+                    }
+                    Form saveDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm");
+                    if (saveDialog != null)
+                    {
+                        saveDialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = SaveAs;
+                        saveDialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
                     }
                 };
                 timer.Start();
@@ -65,6 +76,24 @@ namespace Solbevel.Car.Net.UI.Tests
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
+        }
+
+        /// <summary>
+        /// Clicks a control as the user would, buttons that are not Button included.
+        /// </summary>
+        public static void Press(this Control control)
+        {
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// The text of the newest print-out whose name starts with the given name.
+        /// </summary>
+        public static string LastPrintOut(string name)
+        {
+            return System.IO.File.ReadAllText(new System.IO.DirectoryInfo(System.IO.Path.Combine(Environment.CurrentDirectory, "PrintOut"))
+                .GetFiles(name + "-*.txt").OrderBy(f => f.Name).Last().FullName);
         }
 
         public static T Find<T>(this Control parent, string name) where T : Control

@@ -16,6 +16,7 @@ namespace Solbevel.Car.Net.UI.Components
         public Pager()
         {
             InitializeComponent();
+            bindingSource.DataSourceChanged += new EventHandler(bindingSource_DataSourceChanged);
         }
 
         public event EventPagingHandler EventPaging;
@@ -57,6 +58,31 @@ namespace Solbevel.Car.Net.UI.Components
             lblPageInfo.Text = string.Format("第 {0}/{1} 页  共 {2} 条", PageCurrent, PageCount, NMax);
             btnFirst.Enabled = btnPrevious.Enabled = PageCurrent > 1;
             btnNext.Enabled = btnLast.Enabled = PageCurrent < PageCount;
+        }
+
+        /// <summary>
+        /// Mono 的 DataGridView 在 BindingSource 换了数据源后不重新对应各列，这里让绑定到它的表格重新绑定
+        /// </summary>
+        private void bindingSource_DataSourceChanged(object sender, EventArgs e)
+        {
+            if (FindForm() != null)
+            {
+                RebindGrids(FindForm());
+            }
+        }
+
+        private void RebindGrids(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                DataGridView grid = control as DataGridView;
+                if (grid != null && grid.DataSource == bindingSource)
+                {
+                    grid.DataSource = null;
+                    grid.DataSource = bindingSource;
+                }
+                RebindGrids(control);
+            }
         }
 
         private void GoTo(int page)

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Solbevel.Car.Net.UI.Common;
 using Solbevel.Car.Net.UI.Controls;
 using Solbevel.Car.Net.UI.PrintExport;
+using Solbevel.Car.Net.UI.SysModel;
 
 namespace Solbevel.Car.Net.UI.OrderModel
 {

@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Solbevel.Car.Net.UI.CompanySvc;
 using Solbevel.Car.Net.Model;
+using Solbevel.Car.Net.UI.SysModel;
 namespace Solbevel.Car.Net.UI.OrderModel
 {
     /// <summary>

@@ -51,6 +51,7 @@ namespace Solbevel.Car.Net.UI.PrintExport
             object destPath = Environment.CurrentDirectory + "\\DocumentsTemp\\" + getNewFileName() + ".docx";
 
             // 复制文件到打印的文件夹
+            Directory.CreateDirectory(Environment.CurrentDirectory + "\\DocumentsTemp");
             copyFile(srcPath.ToString(), destPath.ToString());
 
             // 打开文件

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Solbevel.Car.Net.Model;
 using Solbevel.Car.Net.UI.AccountsUsersSvc;
 using Solbevel.Car.Net.UI.ArchivesSvc;
 using Solbevel.Car.Net.UI.CarSvc;
@@ -10,6 +9,7 @@ using Solbevel.Car.Net.UI.Components;
 using Solbevel.Car.Net.UI.CustomerSvc;
 using Solbevel.Car.Net.UI.PopupDialog;
 using Solbevel.Car.Net.UI.PrintExport;
+using Solbevel.Car.Net.UI.SysModel;
 namespace Solbevel.Car.Net.UI.StatisticsModel
 {
     /// <summary>
