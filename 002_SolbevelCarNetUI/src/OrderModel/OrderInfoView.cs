@@ -45,7 +45,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
 
             strID = id;
 
-            BindInfo();
+            this.Load += delegate { BindInfo(); };
         }
 
         #endregion

@@ -116,7 +116,7 @@ namespace Microsoft.Office.Interop.Word
             ref object Collate, ref object ActivePrinterMacGX, ref object ManualDuplexPrint, ref object PrintZoomColumn,
             ref object PrintZoomRow, ref object PrintZoomPaperWidth, ref object PrintZoomPaperHeight)
         {
-            string text = Regex.Replace(Xml.Replace("</w:p>", "\n"), "<[^>]*>", "");
+            string text = Regex.Replace(Xml.Replace("</w:p>", "\n"), "<[^>]*>", "").TrimStart();
             text = text.Replace("&lt;", "<").Replace("&gt;", ">").Replace("&quot;", "\"").Replace("&apos;", "'").Replace("&amp;", "&");
             string folder = Path.Combine(Environment.CurrentDirectory, "PrintOut");
             Directory.CreateDirectory(folder);
