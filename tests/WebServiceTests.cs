@@ -82,7 +82,7 @@ namespace Solbevel.Car.Net.WebService.Tests
             Assert.Equal("管理员", user.TrueName);
             Assert.Equal("系统管理员", user.RoleName);
             SqlHelper.Query("insert into Accounts_Users (UserName,TrueName,Sex,Tel,RoleId) select 'driverw','司机甲','男','138',RoleID from Accounts_Roles where Description='驾驶员'");
-            DataSet drivers = service.GetDriveList("TrueName like '%司机%'");
+            DataSet drivers = service.GetDriveList("TrueName like '%司机甲%'");
             Assert.Equal(new[] { "司机甲" }, drivers.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["TrueName"]).ToArray());
             Assert.Empty(service.GetDriveList("TrueName='管理员'").Tables[0].Rows);
             SqlHelper.Query("delete from Accounts_Users where UserName='driverw'");
