@@ -167,6 +167,29 @@ namespace Solbevel.Car.Net.Dal
 				return false;
 		}
 		/// <summary>
+		/// 退还违章保证金：保存退款标记、金额、日期和承办人
+		/// </summary>
+		public bool ReturnIllegal(Solbevel.Car.Net.Model.Reserve model)
+		{
+			SqlParameter[] parameters = {
+					new SqlParameter("@Id", System.Data.SqlDbType.Int,4),
+					new SqlParameter("@IsReturnIllegal", System.Data.SqlDbType.Bit,1),
+					new SqlParameter("@ReturnIllegalAmount", System.Data.SqlDbType.Decimal,9),
+					new SqlParameter("@ReturnIllegalDate", System.Data.SqlDbType.DateTime),
+					new SqlParameter("@ReturnIllegalUserID", System.Data.SqlDbType.Int,4)};
+			parameters[0].Value = model.Id;
+			parameters[1].Value = model.IsReturnIllegal;
+			parameters[2].Value = model.ReturnIllegalAmount;
+			parameters[3].Value = model.ReturnIllegalDate;
+			parameters[4].Value = model.ReturnIllegalUserID;
+
+			int result = SqlHelper.ExecuteNonQuery(CommandType.Text, "update Reserve set IsReturnIllegal=@IsReturnIllegal,ReturnIllegalAmount=@ReturnIllegalAmount,ReturnIllegalDate=@ReturnIllegalDate,ReturnIllegalUserID=@ReturnIllegalUserID where Id=@Id", parameters);
+			if (result>0)
+				return true;
+			else
+				return false;
+		}
+		/// <summary>
 		/// GetModel
 		/// </summary>	
 		///<param name="Id">Id</param>

@@ -33,6 +33,8 @@ namespace Solbevel.Car.Net.UI
             this.txtReserveId = new System.Windows.Forms.TextBox();
             this.btnOrderInfoView = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
             this.btnMakeMoneyRenewal = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
+            this.btnReturnIllegalList = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
+            this.btnAllOrdersList = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
             this.btnStatisticsByCar = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
             this.btnStatisticsByDriver = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
             this.flpMenu.SuspendLayout();
@@ -44,6 +46,8 @@ namespace Solbevel.Car.Net.UI
             this.flpMenu.Controls.Add(this.txtReserveId);
             this.flpMenu.Controls.Add(this.btnOrderInfoView);
             this.flpMenu.Controls.Add(this.btnMakeMoneyRenewal);
+            this.flpMenu.Controls.Add(this.btnReturnIllegalList);
+            this.flpMenu.Controls.Add(this.btnAllOrdersList);
             this.flpMenu.Controls.Add(this.btnStatisticsByCar);
             this.flpMenu.Controls.Add(this.btnStatisticsByDriver);
             this.flpMenu.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -86,12 +90,30 @@ namespace Solbevel.Car.Net.UI
             this.btnMakeMoneyRenewal.Text = "补款续租";
             this.btnMakeMoneyRenewal.Click += new System.EventHandler(this.btnMakeMoneyRenewal_Click);
             // 
+            // btnReturnIllegalList
+            // 
+            this.btnReturnIllegalList.Icon = global::Solbevel.Car.Net.UI.Properties.Resources.view_refresh;
+            this.btnReturnIllegalList.Name = "btnReturnIllegalList";
+            this.btnReturnIllegalList.Size = new System.Drawing.Size(96, 64);
+            this.btnReturnIllegalList.TabIndex = 4;
+            this.btnReturnIllegalList.Text = "违章保证金退款";
+            this.btnReturnIllegalList.Click += new System.EventHandler(this.btnReturnIllegalList_Click);
+            // 
+            // btnAllOrdersList
+            // 
+            this.btnAllOrdersList.Icon = global::Solbevel.Car.Net.UI.Properties.Resources.system_search;
+            this.btnAllOrdersList.Name = "btnAllOrdersList";
+            this.btnAllOrdersList.Size = new System.Drawing.Size(96, 64);
+            this.btnAllOrdersList.TabIndex = 5;
+            this.btnAllOrdersList.Text = "所有订单";
+            this.btnAllOrdersList.Click += new System.EventHandler(this.btnAllOrdersList_Click);
+            // 
             // btnStatisticsByCar
             // 
             this.btnStatisticsByCar.Icon = global::Solbevel.Car.Net.UI.Properties.Resources.system_search;
             this.btnStatisticsByCar.Name = "btnStatisticsByCar";
             this.btnStatisticsByCar.Size = new System.Drawing.Size(96, 64);
-            this.btnStatisticsByCar.TabIndex = 4;
+            this.btnStatisticsByCar.TabIndex = 6;
             this.btnStatisticsByCar.Text = "按车辆统计";
             this.btnStatisticsByCar.Click += new System.EventHandler(this.btnStatisticsByCar_Click);
             // 
@@ -100,7 +122,7 @@ namespace Solbevel.Car.Net.UI
             this.btnStatisticsByDriver.Icon = global::Solbevel.Car.Net.UI.Properties.Resources.system_search;
             this.btnStatisticsByDriver.Name = "btnStatisticsByDriver";
             this.btnStatisticsByDriver.Size = new System.Drawing.Size(96, 64);
-            this.btnStatisticsByDriver.TabIndex = 5;
+            this.btnStatisticsByDriver.TabIndex = 7;
             this.btnStatisticsByDriver.Text = "按驾驶员统计";
             this.btnStatisticsByDriver.Click += new System.EventHandler(this.btnStatisticsByDriver_Click);
             // 
@@ -124,6 +146,8 @@ namespace Solbevel.Car.Net.UI
         private System.Windows.Forms.TextBox txtReserveId;
         private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnOrderInfoView;
         private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnMakeMoneyRenewal;
+        private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnReturnIllegalList;
+        private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnAllOrdersList;
         private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnStatisticsByCar;
         private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnStatisticsByDriver;
     }

@@ -50,6 +50,16 @@ namespace Solbevel.Car.Net.UI
             }
         }
 
+        private void btnReturnIllegalList_Click(object sender, EventArgs e)
+        {
+            new ReturnIllegalList().ShowDialog(this);
+        }
+
+        private void btnAllOrdersList_Click(object sender, EventArgs e)
+        {
+            new AllOrdersList().ShowDialog(this);
+        }
+
         private void btnStatisticsByCar_Click(object sender, EventArgs e)
         {
             new StatisticsByCar().ShowDialog(this);

@@ -28,5 +28,12 @@ namespace Solbevel.Car.Net.WebService
         {
             return new Dal.Reserve().Delete(Id);
         }
+
+        [WebMethod]
+        [SoapHeader("SoapHeaderClass")]
+        public bool ReturnIllegal(Model.Reserve model)
+        {
+            return new Dal.Reserve().ReturnIllegal(model);
+        }
     }
 }

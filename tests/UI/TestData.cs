@@ -30,6 +30,15 @@ namespace Solbevel.Car.Net.UI.Tests
             SqlHelper.Query("update Reserve set OrderSataus=1, RentReceivable=1000, ReceivedAmount=800, TotalAmount=200 where Id=" + ReserveId);
         }
 
+        /// <summary>
+        /// A fine on this order's car, some hours after the car was taken.
+        /// </summary>
+        public void AddFine(int hoursAfterStart, decimal price)
+        {
+            SqlHelper.Query("insert into Illegal (CarCode,Time,Addr,Type,Price,Cents,Marks) select '京" + Tag + "',BookTime + interval " + hoursAfterStart
+                + " hour,'长安街','超速'," + price + ",'3','罚单" + Tag + "' from Reserve where Id=" + ReserveId);
+        }
+
         static int next = (int)(DateTime.Now.Ticks / 10000000 % 100000) * 10;
 
         public static string NewTag()

@@ -19,6 +19,8 @@ namespace Solbevel.Car.Net.UI.Tests
         public static DialogResult ConfirmAnswer = DialogResult.OK;
         /// <summary>The file name typed into the next save dialog.</summary>
         public static string SaveAs;
+        /// <summary>Looks at another modal window each tick; it is closed once this returns true.</summary>
+        public static Func<Form, bool> Dialog;
 
         static UiThread()
         {
@@ -34,6 +36,12 @@ namespace Solbevel.Car.Net.UI.Tests
                     {
                         Messages.Add(dialog.Controls["lblMessage"].Text);
                         dialog.DialogResult = dialog is DialogConfirm ? ConfirmAnswer : DialogResult.OK;
+                    }
+                    Form modal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Modal && !(f is DialogBase));
+                    if (Dialog != null && modal != null && Dialog(modal))
+                    {
+                        Dialog = null;
+                        modal.Close();
                     }
                     Form saveDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm");
                     if (saveDialog != null)
@@ -67,12 +75,12 @@ namespace Solbevel.Car.Net.UI.Tests
         /// <summary>
         /// Pumps messages until the condition holds, for at most 30 seconds.
         /// </summary>
-        public static void Until(Func<bool> condition)
+        public static void Until(Func<bool> condition, [System.Runtime.CompilerServices.CallerFilePath] string file = "", [System.Runtime.CompilerServices.CallerLineNumber] int line = 0)
         {
             DateTime end = DateTime.Now.AddSeconds(30);
             while (!condition())
             {
-                if (DateTime.Now > end) throw new TimeoutException("the window never got there");
+                if (DateTime.Now > end) throw new TimeoutException("the window never got there: " + System.IO.Path.GetFileName(file) + " line " + line + "; messages: " + string.Join(" ", Messages));
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
@@ -85,6 +93,15 @@ namespace Solbevel.Car.Net.UI.Tests
         {
             typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                 .Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Clicks the content of a grid cell as the user would.
+        /// </summary>
+        public static void ClickCell(this DataGridView grid, string column, int row)
+        {
+            typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
         }
 
         /// <summary>

@@ -51,10 +51,8 @@ namespace Solbevel.Car.Net.UI.Components
                 NMax = EventPaging(new EventPagingArg(PageCurrent));
             }
             PageCount = PageSize > 0 ? (NMax + PageSize - 1) / PageSize : 0;
-            if (PageCurrent > PageCount)
-            {
-                PageCurrent = PageCount;
-            }
+            // 服务端把小于1的页号当作第一页，超过末页时取末页
+            PageCurrent = PageCount == 0 ? 0 : Math.Min(Math.Max(PageCurrent, 1), PageCount);
             lblPageInfo.Text = string.Format("第 {0}/{1} 页  共 {2} 条", PageCurrent, PageCount, NMax);
             btnFirst.Enabled = btnPrevious.Enabled = PageCurrent > 1;
             btnNext.Enabled = btnLast.Enabled = PageCurrent < PageCount;

@@ -6,6 +6,7 @@ using Solbevel.Car.Net.UI.PopupDialog;
 using Solbevel.Car.Net.UI.PrintExport;
 using Solbevel.Car.Net.UI.ReserveSvc;
 using Solbevel.Car.Net.UI.SystemHelp;
+using Solbevel.Car.Net.UI.SysModel;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -479,7 +480,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
             {
                 if (e.Value != null)
                 {
-                    if (e.Value.ToString().Trim() == "1")
+                    if (e.Value.ToString().Trim() == "个人客户")
                     {
                         e.Value = "个体户客户";
                     }

@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ServiceModel;
-using Solbevel.Car.Net.UI.DataConvert;
+using Solbevel.Car.Net.UI.SysModel;
 using Solbevel.Car.Net.Model;
 using Solbevel.Car.Net.UI.PopupDialog;
 
@@ -222,7 +222,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
             {
                 if (e.Value != null)
                 {
-                    if (e.Value.ToString().Trim() == "1")
+                    if (e.Value.ToString().Trim() == "个人客户")
                     {
                         e.Value = "个体户客户";
                     }

@@ -189,7 +189,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             {
                 if (e.Value != null)
                 {
-                    if (e.Value.ToString().Trim() == "1")
+                    if (e.Value.ToString().Trim() == "个人客户")
                     {
                         e.Value = "个体户客户";
                     }
