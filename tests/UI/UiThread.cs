@@ -96,6 +96,15 @@ namespace Solbevel.Car.Net.UI.Tests
         }
 
         /// <summary>
+        /// Presses Enter in a control as the user would.
+        /// </summary>
+        public static void PressEnter(this Control control)
+        {
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(control, new object[] { new KeyEventArgs(Keys.Enter) });
+        }
+
+        /// <summary>
         /// Clicks the content of a grid cell as the user would.
         /// </summary>
         public static void ClickCell(this DataGridView grid, string column, int row)
