@@ -768,6 +768,19 @@ namespace Solbevel.Car.Net.Dal
             return true;
         }
         /// <summary>
+        /// 记下车辆的当前里程
+        /// </summary>
+        public bool UpdateMax(int carID, long max)
+        {
+            SqlParameter[] parameters ={
+					new SqlParameter("@Id", SqlDbType.Int,4),
+					new SqlParameter("@Max", SqlDbType.Int,4)};
+            parameters[0].Value = carID;
+            parameters[1].Value = max;
+            int rows = SqlHelper.ExecuteNonQuery(CommandType.Text, "update Car set Max=@Max where Id=@Id", parameters);
+            return rows > 0;
+        }
+        /// <summary>
         /// 测试更新车辆状态
         /// </summary>
         /// <param name="carID">车辆ID</param>

@@ -190,6 +190,33 @@ namespace Solbevel.Car.Net.Dal
 				return false;
 		}
 		/// <summary>
+		/// 结账：保存实收、未收、是否结清、结账日期、结账人和订单状态
+		/// </summary>
+		public bool FinishOrder(Solbevel.Car.Net.Model.Reserve model)
+		{
+			SqlParameter[] parameters = {
+					new SqlParameter("@Id", System.Data.SqlDbType.Int,4),
+					new SqlParameter("@ReceivedAmount", System.Data.SqlDbType.Decimal,9),
+					new SqlParameter("@TotalAmount", System.Data.SqlDbType.Decimal,9),
+					new SqlParameter("@IsCompletedCheckout", System.Data.SqlDbType.Bit,1),
+					new SqlParameter("@SettlementDate", System.Data.SqlDbType.DateTime),
+					new SqlParameter("@SettlementUserID", System.Data.SqlDbType.Int,4),
+					new SqlParameter("@OrderSataus", System.Data.SqlDbType.Bit,1)};
+			parameters[0].Value = model.Id;
+			parameters[1].Value = model.ReceivedAmount;
+			parameters[2].Value = model.TotalAmount;
+			parameters[3].Value = model.IsCompletedCheckout;
+			parameters[4].Value = model.SettlementDate;
+			parameters[5].Value = model.SettlementUserID;
+			parameters[6].Value = model.OrderSataus;
+
+			int result = SqlHelper.ExecuteNonQuery(CommandType.Text, "update Reserve set ReceivedAmount=@ReceivedAmount,TotalAmount=@TotalAmount,IsCompletedCheckout=@IsCompletedCheckout,SettlementDate=@SettlementDate,SettlementUserID=@SettlementUserID,OrderSataus=@OrderSataus where Id=@Id", parameters);
+			if (result>0)
+				return true;
+			else
+				return false;
+		}
+		/// <summary>
 		/// GetModel
 		/// </summary>	
 		///<param name="Id">Id</param>

@@ -37,6 +37,7 @@ namespace Solbevel.Car.Net.UI
             this.btnAllOrdersList = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
             this.btnStatisticsByCar = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
             this.btnStatisticsByDriver = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
+            this.btnStatisticsByReceivableDue = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
             this.flpMenu.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -50,6 +51,7 @@ namespace Solbevel.Car.Net.UI
             this.flpMenu.Controls.Add(this.btnAllOrdersList);
             this.flpMenu.Controls.Add(this.btnStatisticsByCar);
             this.flpMenu.Controls.Add(this.btnStatisticsByDriver);
+            this.flpMenu.Controls.Add(this.btnStatisticsByReceivableDue);
             this.flpMenu.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flpMenu.Location = new System.Drawing.Point(0, 0);
             this.flpMenu.Name = "flpMenu";
@@ -126,6 +128,15 @@ namespace Solbevel.Car.Net.UI
             this.btnStatisticsByDriver.Text = "按驾驶员统计";
             this.btnStatisticsByDriver.Click += new System.EventHandler(this.btnStatisticsByDriver_Click);
             // 
+            // btnStatisticsByReceivableDue
+            // 
+            this.btnStatisticsByReceivableDue.Icon = global::Solbevel.Car.Net.UI.Properties.Resources.system_search;
+            this.btnStatisticsByReceivableDue.Name = "btnStatisticsByReceivableDue";
+            this.btnStatisticsByReceivableDue.Size = new System.Drawing.Size(96, 64);
+            this.btnStatisticsByReceivableDue.TabIndex = 8;
+            this.btnStatisticsByReceivableDue.Text = "按应收款到期";
+            this.btnStatisticsByReceivableDue.Click += new System.EventHandler(this.btnStatisticsByReceivableDue_Click);
+            // 
             // MainForm
             // 
             this.ClientSize = new System.Drawing.Size(640, 200);
@@ -150,5 +161,6 @@ namespace Solbevel.Car.Net.UI
         private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnAllOrdersList;
         private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnStatisticsByCar;
         private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnStatisticsByDriver;
+        private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnStatisticsByReceivableDue;
     }
 }

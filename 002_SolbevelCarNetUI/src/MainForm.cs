@@ -69,5 +69,10 @@ namespace Solbevel.Car.Net.UI
         {
             new StatisticsByDriver().ShowDialog(this);
         }
+
+        private void btnStatisticsByReceivableDue_Click(object sender, EventArgs e)
+        {
+            new StatisticsByReceivableDue().ShowDialog(this);
+        }
     }
 }

@@ -35,5 +35,30 @@ namespace Solbevel.Car.Net.WebService
         {
             return new Dal.Reserve().ReturnIllegal(model);
         }
+
+        /// <summary>
+        /// 结账：保存订单的结账信息，记下车辆里程，并记一笔结账收款
+        /// </summary>
+        [WebMethod]
+        [SoapHeader("SoapHeaderClass")]
+        public bool FinishOrder(int carID, int reserveId, long max, Model.Reserve model, decimal InputBillingAmount)
+        {
+            model.Id = reserveId;
+            if (!new Dal.Reserve().FinishOrder(model))
+            {
+                return false;
+            }
+            new Dal.Car().UpdateMax(carID, max);
+            Model.BillingDetails bill = new Model.BillingDetails();
+            bill.IntoSectionID = reserveId;
+            bill.CustomerID = model.CustId;
+            bill.IntoSectionDate = model.SettlementDate;
+            bill.InpuTime = DateTime.Now;
+            bill.ImportAmount = InputBillingAmount;
+            bill.InputUserID = model.SettlementUserID;
+            bill.IntoSectionContent = "结账";
+            new Dal.BillingDetails().Add(bill);
+            return true;
+        }
     }
 }

@@ -43,12 +43,12 @@ namespace Solbevel.Car.Net.UI.Tests
                         Assert.Equal("500.00", dialog.Find<Label>("lblIllegalRetention").Text);
                         Assert.Equal("300.00", dialog.Find<Label>("lblIllegalSumAmount").Text);
                         Assert.Equal("200.00", dialog.Find<Label>("lblReturnAmount").Text);
-                        dialog.Find<Control>("btnSave").Press();
+                        dialog.Find<Control>("btnSave").PressLater();
                         step = 1;
                     }
                     else if (step == 1 && UiThread.Messages.Contains("退款成功！"))
                     {
-                        dialog.Find<Control>("btnPrint").Press();
+                        dialog.Find<Control>("btnPrint").PressLater();
                         step = 2;
                     }
                     return step == 2 && UiThread.Messages.Contains("打印成功！");

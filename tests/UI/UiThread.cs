@@ -96,6 +96,15 @@ namespace Solbevel.Car.Net.UI.Tests
         }
 
         /// <summary>
+        /// Clicks a control once the current message is done: from a Dialog look, since a
+        /// pop-up shown while the timer runs would never be answered.
+        /// </summary>
+        public static void PressLater(this Control control)
+        {
+            control.BeginInvoke((Action)(() => control.Press()));
+        }
+
+        /// <summary>
         /// Presses Enter in a control as the user would.
         /// </summary>
         public static void PressEnter(this Control control)

@@ -15,6 +15,7 @@ using Solbevel.Car.Net.UI.Properties;
 using Solbevel.Car.Net.UI.ArchivesSvc;
 using Solbevel.Car.Net.UI.AccountsUsersSvc;
 using Solbevel.Car.Net.UI.CarSvc;
+using Solbevel.Car.Net.UI.SysModel;
 
 namespace Solbevel.Car.Net.UI.StatisticsModel
 {
