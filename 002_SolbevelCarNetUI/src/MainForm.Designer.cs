@@ -36,6 +36,7 @@ namespace Solbevel.Car.Net.UI
             this.btnReturnIllegalList = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
             this.btnAllOrdersList = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
             this.btnStatisticsByCar = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
+            this.btnStatisticsByCustomer = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
             this.btnStatisticsByDriver = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
             this.btnStatisticsByReceivableDue = new Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton();
             this.flpMenu.SuspendLayout();
@@ -50,6 +51,7 @@ namespace Solbevel.Car.Net.UI
             this.flpMenu.Controls.Add(this.btnReturnIllegalList);
             this.flpMenu.Controls.Add(this.btnAllOrdersList);
             this.flpMenu.Controls.Add(this.btnStatisticsByCar);
+            this.flpMenu.Controls.Add(this.btnStatisticsByCustomer);
             this.flpMenu.Controls.Add(this.btnStatisticsByDriver);
             this.flpMenu.Controls.Add(this.btnStatisticsByReceivableDue);
             this.flpMenu.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -119,12 +121,21 @@ namespace Solbevel.Car.Net.UI
             this.btnStatisticsByCar.Text = "按车辆统计";
             this.btnStatisticsByCar.Click += new System.EventHandler(this.btnStatisticsByCar_Click);
             // 
+            // btnStatisticsByCustomer
+            // 
+            this.btnStatisticsByCustomer.Icon = global::Solbevel.Car.Net.UI.Properties.Resources.system_search;
+            this.btnStatisticsByCustomer.Name = "btnStatisticsByCustomer";
+            this.btnStatisticsByCustomer.Size = new System.Drawing.Size(96, 64);
+            this.btnStatisticsByCustomer.TabIndex = 7;
+            this.btnStatisticsByCustomer.Text = "按客户统计";
+            this.btnStatisticsByCustomer.Click += new System.EventHandler(this.btnStatisticsByCustomer_Click);
+            // 
             // btnStatisticsByDriver
             // 
             this.btnStatisticsByDriver.Icon = global::Solbevel.Car.Net.UI.Properties.Resources.system_search;
             this.btnStatisticsByDriver.Name = "btnStatisticsByDriver";
             this.btnStatisticsByDriver.Size = new System.Drawing.Size(96, 64);
-            this.btnStatisticsByDriver.TabIndex = 7;
+            this.btnStatisticsByDriver.TabIndex = 8;
             this.btnStatisticsByDriver.Text = "按驾驶员统计";
             this.btnStatisticsByDriver.Click += new System.EventHandler(this.btnStatisticsByDriver_Click);
             // 
@@ -133,7 +144,7 @@ namespace Solbevel.Car.Net.UI
             this.btnStatisticsByReceivableDue.Icon = global::Solbevel.Car.Net.UI.Properties.Resources.system_search;
             this.btnStatisticsByReceivableDue.Name = "btnStatisticsByReceivableDue";
             this.btnStatisticsByReceivableDue.Size = new System.Drawing.Size(96, 64);
-            this.btnStatisticsByReceivableDue.TabIndex = 8;
+            this.btnStatisticsByReceivableDue.TabIndex = 9;
             this.btnStatisticsByReceivableDue.Text = "按应收款到期";
             this.btnStatisticsByReceivableDue.Click += new System.EventHandler(this.btnStatisticsByReceivableDue_Click);
             // 
@@ -160,6 +171,7 @@ namespace Solbevel.Car.Net.UI
         private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnReturnIllegalList;
         private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnAllOrdersList;
         private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnStatisticsByCar;
+        private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnStatisticsByCustomer;
         private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnStatisticsByDriver;
         private Solbevel.Car.Net.UI.Controls.MenuBlueLargeButton btnStatisticsByReceivableDue;
     }

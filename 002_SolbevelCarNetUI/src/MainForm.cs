@@ -65,6 +65,11 @@ namespace Solbevel.Car.Net.UI
             new StatisticsByCar().ShowDialog(this);
         }
 
+        private void btnStatisticsByCustomer_Click(object sender, EventArgs e)
+        {
+            new StatisticsByCustomer().ShowDialog(this);
+        }
+
         private void btnStatisticsByDriver_Click(object sender, EventArgs e)
         {
             new StatisticsByDriver().ShowDialog(this);

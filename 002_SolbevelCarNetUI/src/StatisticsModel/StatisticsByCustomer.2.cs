@@ -13,6 +13,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
     using Solbevel.Car.Net.UI.CustomerSvc;
     using Solbevel.Car.Net.UI.PopupDialog;
     using Solbevel.Car.Net.UI.PrintExport;
+    using Solbevel.Car.Net.UI.SysModel;
 
     #endregion
 

@@ -8,6 +8,7 @@ using Solbevel.Car.Net.UI.CarSvc;
 using Solbevel.Car.Net.UI.Common;
 using Solbevel.Car.Net.UI.Components;
 using Solbevel.Car.Net.UI.PrintExport;
+using Solbevel.Car.Net.UI.SysModel;
 
 namespace Solbevel.Car.Net.UI.StatisticsModel
 {
@@ -283,8 +284,11 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             {
                 if (e.Value != null)
                 {
+                    // 到期时间取自原值，未变时不再写，以免单元格反复重绘
+                    string dueTime = Convert.ToDateTime(e.Value).ToString("HH:mm:ss");
                     e.Value = Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd");
-                    this.dgvInfoLongDriver.Rows[e.RowIndex].Cells["租期到期时间"].Value = Convert.ToDateTime(e.Value).ToString("hh:mm:ss");
+                    if (!dueTime.Equals(this.dgvInfoLongDriver.Rows[e.RowIndex].Cells["租期到期时间"].Value))
+                        this.dgvInfoLongDriver.Rows[e.RowIndex].Cells["租期到期时间"].Value = dueTime;
                 }
             }
         }
@@ -439,8 +443,11 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             {
                 if (e.Value != null)
                 {
+                    // 到期时间取自原值，未变时不再写，以免单元格反复重绘
+                    string dueTime = Convert.ToDateTime(e.Value).ToString("HH:mm:ss");
                     e.Value = Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd");
-                    this.dgvInfoShortNotDriver.Rows[e.RowIndex].Cells["租期到期时间ShortNorDri"].Value = Convert.ToDateTime(e.Value).ToString("hh:mm:ss");
+                    if (!dueTime.Equals(this.dgvInfoShortNotDriver.Rows[e.RowIndex].Cells["租期到期时间ShortNorDri"].Value))
+                        this.dgvInfoShortNotDriver.Rows[e.RowIndex].Cells["租期到期时间ShortNorDri"].Value = dueTime;
                 }
             }
         }
@@ -595,8 +602,11 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             {
                 if (e.Value != null)
                 {
+                    // 到期时间取自原值，未变时不再写，以免单元格反复重绘
+                    string dueTime = Convert.ToDateTime(e.Value).ToString("HH:mm:ss");
                     e.Value = Convert.ToDateTime(e.Value).ToString("yyyy-MM-dd");
-                    this.dgvInfoLongNotDriver.Rows[e.RowIndex].Cells["租期到期时间LongNotDri"].Value = Convert.ToDateTime(e.Value).ToString("hh:mm:ss");
+                    if (!dueTime.Equals(this.dgvInfoLongNotDriver.Rows[e.RowIndex].Cells["租期到期时间LongNotDri"].Value))
+                        this.dgvInfoLongNotDriver.Rows[e.RowIndex].Cells["租期到期时间LongNotDri"].Value = dueTime;
                 }
             }
         }
