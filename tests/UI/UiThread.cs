@@ -24,6 +24,9 @@ namespace Solbevel.Car.Net.UI.Tests
 
         static UiThread()
         {
+            // Under Mono each overlay fade-out leaves a pool thread waiting for a fade-in that
+            // cannot capture the screen; spare threads keep the service calls from queueing.
+            ThreadPool.SetMinThreads(200, 200);
             Thread thread = new Thread(() =>
             {
                 Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
