@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Data.SqlClient;
@@ -24,20 +25,20 @@ namespace Solbevel.Car.Net.Dal
 		/// </summary>
 		public bool UpdateStatusByKeys(string carCode, DateTime beginTime, DateTime endTime, string ids)
 		{
-			SqlParameter[] parameters = Parameters(carCode, beginTime, endTime);
+			List<SqlParameter> parameters = new List<SqlParameter>(Parameters(carCode, beginTime, endTime));
 			StringBuilder keys = new StringBuilder();
 			foreach (string id in ids.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
 			{
-				Array.Resize(ref parameters, parameters.Length + 1);
-				parameters[parameters.Length - 1] = new SqlParameter("@Id" + parameters.Length, SqlDbType.Int, 4);
-				parameters[parameters.Length - 1].Value = int.Parse(id);
-				keys.Append(keys.Length > 0 ? "," : "").Append("@Id" + parameters.Length);
+				SqlParameter key = new SqlParameter("@Id" + parameters.Count, SqlDbType.Int, 4);
+				key.Value = int.Parse(id);
+				parameters.Add(key);
+				keys.Append(keys.Length > 0 ? "," : "").Append(key.ParameterName);
 			}
 			if (keys.Length == 0)
 			{
 				return false;
 			}
-			int result = SqlHelper.ExecuteNonQuery(CommandType.Text, "update Illegal set Status='已结算' where CarCode=@CarCode and Time>=@BeginTime and Time<=@EndTime and Id in (" + keys + ")", parameters);
+			int result = SqlHelper.ExecuteNonQuery(CommandType.Text, "update Illegal set Status='已结算' where CarCode=@CarCode and Time>=@BeginTime and Time<=@EndTime and Id in (" + keys + ")", parameters.ToArray());
 			return result > 0;
 		}
 
