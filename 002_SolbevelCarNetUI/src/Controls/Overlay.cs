@@ -303,8 +303,10 @@ namespace Solbevel.Car.Net.UI.Controls {
                     return;
                 }
                 try {
-                    this.Invoke(DFadeInInit);
+                    this.ParentForm.Invoke(DFadeInInit);
                 } catch (Exception) {
+                    // The fade-in could not start; let the fade-out that waits for it go on.
+                    this.waitingFadedIn.Set();
                     return;
                 }
 
