@@ -38,7 +38,12 @@ namespace AspNetHost
             while (true)
             {
                 HttpListenerContext context = listener.GetContext();
-                ThreadPool.QueueUserWorkItem(state => HttpRuntime.ProcessRequest(new ListenerWorkerRequest(context)));
+                ThreadPool.QueueUserWorkItem(state =>
+                {
+                    // 客户端中途断开时只丢掉这个请求，服务不退出
+                    try { HttpRuntime.ProcessRequest(new ListenerWorkerRequest(context)); }
+                    catch (Exception) { context.Response.Abort(); }
+                });
             }
         }
     }
@@ -55,6 +60,8 @@ namespace AspNetHost
             : base(context.Request.Url.AbsolutePath.TrimStart('/'), context.Request.Url.Query.TrimStart('?'), TextWriter.Null)
         {
             this.context = context;
+            // Mono 的 HttpListener 会关掉空闲 15 秒的连接，客户端若再用它就读不到应答：每个应答后关闭连接
+            context.Response.KeepAlive = false;
             MemoryStream stream = new MemoryStream();
             context.Request.InputStream.CopyTo(stream);
             body = stream.ToArray();
