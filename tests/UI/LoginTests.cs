@@ -39,15 +39,13 @@ namespace Solbevel.Car.Net.UI.Tests
             UiThread.Run(() =>
             {
                 Login login = TryLogin("admin", "wrong");
-                UiThread.Until(() => UiThread.Messages.Count > 0);
-                Assert.Equal("用户名或密码错误！", UiThread.Messages[0]);
+                UiThread.Until(() => UiThread.Messages.Contains("用户名或密码错误！"));
                 Assert.Equal(DialogResult.None, login.DialogResult);
                 Assert.Equal(0, Login.LogUserId);
                 Assert.Equal("", Login.RoleName);
                 login.Close();
                 login = TryLogin(" ", "123456");
-                UiThread.Until(() => UiThread.Messages.Count > 1);
-                Assert.Equal("请输入用户名！", UiThread.Messages[1]);
+                UiThread.Until(() => UiThread.Messages.Contains("请输入用户名！"));
                 login.Close();
             });
         }

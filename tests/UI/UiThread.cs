@@ -24,8 +24,9 @@ namespace Solbevel.Car.Net.UI.Tests
 
         static UiThread()
         {
-            // Under Mono each overlay fade-out leaves a pool thread waiting for a fade-in that
-            // cannot capture the screen; spare threads keep the service calls from queueing.
+            // Each service call holds a pool thread until the window thread takes its answer, while
+            // the window thread may wait in a synchronous call; spare threads spare Mono's slow
+            // thread injection.
             ThreadPool.SetMinThreads(200, 200);
             Thread thread = new Thread(() =>
             {
@@ -71,7 +72,7 @@ namespace Solbevel.Car.Net.UI.Tests
                 catch (Exception ex) { error = ex; }
                 finally { done.Set(); }
             });
-            done.Wait();
+            if (!done.Wait(TimeSpan.FromMinutes(3))) throw new TimeoutException("the window thread is stuck");
             if (error != null) throw new Exception(error.Message, error);
         }
 
@@ -136,7 +137,9 @@ namespace Solbevel.Car.Net.UI.Tests
 
         public static T Find<T>(this Control parent, string name) where T : Control
         {
-            return (T)parent.Controls.Find(name, true)[0];
+            Control[] found = parent.Controls.Find(name, true);
+            if (found.Length == 0) throw new InvalidOperationException("no " + name + (parent.IsDisposed ? " on a closed window" : ""));
+            return (T)found[0];
         }
     }
 }
