@@ -91,6 +91,28 @@ namespace Solbevel.Car.Net.UI.Tests
         }
 
         [Fact]
+        public void ASecondRowSelectedStaysOnAShorterList()
+        {
+            TestData first = new TestData(), second = new TestData();
+            SqlHelper.Query("update Customer set Name='同名" + first.Tag + "' where Id in (" + first.CustomerId + "," + second.CustomerId + ")");
+            UiThread.Run(() =>
+            {
+                AllOrdersList form = Open();
+                DataGridView grid = Search(form, "txtCustomName", "同名" + first.Tag, 2);
+                grid.CurrentCell = grid.Rows[1].Cells["车牌号"];
+                form.Find<TextBox>("txtCustomName").Text = "";
+                form.Find<TextBox>("txtCarCode").Text = "京" + second.Tag;
+                form.Find<Control>("btnSearch").Press();
+                UiThread.Until(() => grid.Rows.Count == 1);
+                Assert.True(form.Visible);
+                Assert.Equal("京" + second.Tag, grid.Rows[0].Cells["车牌号"].Value);
+                // the program ends on the exception from the reload; the test host ignores it, and the grid is left with no current row
+                Assert.Same(grid.Rows[0], grid.CurrentRow);
+                form.Close();
+            });
+        }
+
+        [Fact]
         public void AdministratorDeletesAnUnsettledOrderButNotASettledOne()
         {
             TestData settled = new TestData(), open = new TestData();

@@ -46,6 +46,8 @@ namespace Solbevel.Car.Net.UI.Components
         /// </summary>
         public void Bind()
         {
+            // 新的一页可能比选中的行短：Mono 的 DataGridView 会把当前单元格移到已不存在的行上
+            bindingSource.Position = 0;
             if (EventPaging != null)
             {
                 NMax = EventPaging(new EventPagingArg(PageCurrent));
