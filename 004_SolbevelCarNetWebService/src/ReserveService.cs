@@ -37,7 +37,7 @@ namespace Solbevel.Car.Net.WebService
         }
 
         /// <summary>
-        /// 结账：保存订单的结账信息，记下车辆里程，并记一笔结账收款
+        /// 结账：保存订单的结账信息，订单带有还车里程时记下车辆里程，并记一笔结账收款
         /// </summary>
         [WebMethod]
         [SoapHeader("SoapHeaderClass")]
@@ -48,7 +48,10 @@ namespace Solbevel.Car.Net.WebService
             {
                 return false;
             }
-            new Dal.Car().UpdateMax(carID, max);
+            if (max > 0)
+            {
+                new Dal.Car().UpdateMax(carID, max);
+            }
             Model.BillingDetails bill = new Model.BillingDetails();
             bill.IntoSectionID = reserveId;
             bill.CustomerID = model.CustId;

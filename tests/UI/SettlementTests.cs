@@ -38,6 +38,7 @@ namespace Solbevel.Car.Net.UI.Tests
         public void ReceivableListTotalsExportsAndTakesAPartPayment()
         {
             TestData data = new TestData(2, false);
+            SqlHelper.Query("update Car set Max=30000 where Id=" + data.CarId);
             UiThread.Run(() =>
             {
                 StatisticsByReceivableDue form = Open();
@@ -90,6 +91,8 @@ namespace Solbevel.Car.Net.UI.Tests
             Assert.Equal(850m, order["ReceivedAmount"]);
             Assert.Equal(false, order["IsCompletedCheckout"]);
             Assert.Equal(1, order["SettlementUserID"]);
+            // the order carries no return mileage: the car keeps its own
+            Assert.Equal(30000L, Convert.ToInt64(SqlHelper.Query("select Max from Car where Id=" + data.CarId).Tables[0].Rows[0][0]));
         }
 
         [Fact]
