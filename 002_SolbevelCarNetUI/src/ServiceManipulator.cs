@@ -92,10 +92,11 @@ namespace Solbevel.Car.Net.UI
 
                 try
                 {
-                    // Control.Invoke runs the callback on the window's thread and blocks this
-                    // worker until it returns; it throws InvalidOperationException if the window's
-                    // handle is gone, and that case is swallowed.
-                    doneCallbackContext.Invoke(doneCallback, new object[] { result });
+                    // BeginInvoke posts the callback to the window's thread and EndInvoke blocks this
+                    // worker until it has run (Mono's Invoke would run it here on the worker while
+                    // the window is still loading); BeginInvoke throws InvalidOperationException if
+                    // the window's handle is gone, and that case is swallowed.
+                    doneCallbackContext.EndInvoke(doneCallbackContext.BeginInvoke(doneCallback, new object[] { result }));
                 }
                 catch (InvalidOperationException)
                 {

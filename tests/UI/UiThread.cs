@@ -28,6 +28,11 @@ namespace Solbevel.Car.Net.UI.Tests
             // the window thread may wait in a synchronous call; spare threads spare Mono's slow
             // thread injection.
             ThreadPool.SetMinThreads(200, 200);
+            // The program's login makes the first service call alone; Mono's configuration adds a
+            // section group unlocked when first read, so a screen's first calls at once would race
+            // on the serializers' sections.
+            System.Configuration.ConfigurationManager.GetSection("system.runtime.serialization/dataContractSerializer");
+            System.Configuration.ConfigurationManager.GetSection("system.xml.serialization/xmlSerializer");
             Thread thread = new Thread(() =>
             {
                 Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);

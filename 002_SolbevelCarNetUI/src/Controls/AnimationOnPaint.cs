@@ -104,11 +104,11 @@ namespace Solbevel.Car.Net.UI.Controls
                 // Marshals the frame change onto the UI thread, because SelectActiveFrame and
                 // Invalidate touch the image and control from there. The returned value becomes
                 // the next frame to select.
-                currentFrame = (int) this.Invoke(this.DUpdateAnimationImage, currentFrame);
+                currentFrame = (int) this.EndInvoke(this.BeginInvoke(this.DUpdateAnimationImage, currentFrame));
             }
             catch (Exception)
             {
-                // Invoke throws once the handle is gone; the frame is then left unchanged and the
+                // BeginInvoke throws once the handle is gone; the frame is then left unchanged and the
                 // loop keeps going while quiting is false.
                 return;
             }

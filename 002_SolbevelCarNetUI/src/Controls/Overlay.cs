@@ -303,7 +303,7 @@ namespace Solbevel.Car.Net.UI.Controls {
                     return;
                 }
                 try {
-                    this.ParentForm.Invoke(DFadeInInit);
+                    this.EndInvoke(this.BeginInvoke(DFadeInInit));
                 } catch (Exception) {
                     // The fade-in could not start; let the fade-out that waits for it go on.
                     this.waitingFadedIn.Set();
@@ -320,8 +320,8 @@ namespace Solbevel.Car.Net.UI.Controls {
                     if (opacity > dOpacity)
                         // 16/08/2012,修复它大于了设置的最大值时背景灰度变淡的问题。
                         opacity = dOpacity;
-                    this.Invoke(DSetOpacity, new object[] { opacity });
-                    // Invoke blocks until SetOpacity has run, so this wait returns at once. The
+                    this.EndInvoke(this.BeginInvoke(DSetOpacity, new object[] { opacity }));
+                    // EndInvoke blocks until SetOpacity has run, so this wait returns at once. The
                     // Reset keeps the AutoReset handle unsignalled for the next step.
                     this.drawingWait.WaitOne();
                     this.drawingWait.Reset();
@@ -330,7 +330,7 @@ namespace Solbevel.Car.Net.UI.Controls {
                     System.Threading.Thread.Sleep(50);
                 }
                 if (this.FadedIn != null) {
-                    this.Invoke(this.FadedIn, new object[] { this, new EventArgs() });
+                    this.EndInvoke(this.BeginInvoke(this.FadedIn, new object[] { this, new EventArgs() }));
                 }
 
                 this._fadingIn = false;
@@ -369,7 +369,7 @@ namespace Solbevel.Car.Net.UI.Controls {
                         return;
                     }
                     try {
-                        this.Invoke(DSetOpacity, new object[] { opacity });
+                        this.EndInvoke(this.BeginInvoke(DSetOpacity, new object[] { opacity }));
                     } catch (Exception) {
                         return;
                     }
@@ -380,7 +380,7 @@ namespace Solbevel.Car.Net.UI.Controls {
                     System.Threading.Thread.Sleep(50);
                 }
                 if (this.FadedOut != null) {
-                    this.Invoke(this.FadedOut, new object[] { this, new EventArgs() });
+                    this.EndInvoke(this.BeginInvoke(this.FadedOut, new object[] { this, new EventArgs() }));
                 }
                 this._fadingOut = false;
             });
