@@ -22,11 +22,15 @@ namespace Solbevel.Car.Net.UI
             // handler.
             owner.FormClosing += (sender, e) =>
             {
-                // A faulted proxy is skipped here, because Close on it would throw while the form
-                // is closing.
+                // A faulted proxy is aborted instead, because Close on it would throw while the
+                // form is closing.
                 if (ret != null && ret.State != CommunicationState.Faulted)
                 {
                     ret.CloseConnection();
+                }
+                else if (ret != null)
+                {
+                    ret.Abort();
                 }
             };
             return ret;
@@ -37,7 +41,7 @@ namespace Solbevel.Car.Net.UI
         /// </summary>
         public class CallbackResult
         {
-            public Exception Error { get { isErrorHandled = true; return _error; } set { isErrorHandled = true; _error = value; } }
+            public Exception Error { get { isErrorHandled = true; return _error; } set { _error = value; } }
             public object Result = null;
 
             private Exception _error = null;
@@ -95,11 +99,12 @@ namespace Solbevel.Car.Net.UI
                     // BeginInvoke posts the callback to the window's thread and EndInvoke blocks this
                     // worker until it has run (Mono's Invoke would run it here on the worker while
                     // the window is still loading); BeginInvoke throws InvalidOperationException if
-                    // the window's handle is gone, and that case is swallowed.
+                    // the window's handle is gone, and that case is swallowed with its error.
                     doneCallbackContext.EndInvoke(doneCallbackContext.BeginInvoke(doneCallback, new object[] { result }));
                 }
                 catch (InvalidOperationException)
                 {
+                    result.isErrorHandled = true;
                 }
                 finally
                 {
@@ -108,7 +113,8 @@ namespace Solbevel.Car.Net.UI
                     ret.CloseConnection();
                 }
 
-                if (result.Error != null && !result.isErrorHandled)
+                // The flag is read first, because reading Error marks it handled.
+                if (!result.isErrorHandled && result.Error != null)
                 {
                     throw result.Error;
                 }

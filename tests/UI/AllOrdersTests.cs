@@ -126,6 +126,7 @@ namespace Solbevel.Car.Net.UI.Tests
                 grid = Search(form, "txtCarCode", "京" + open.Tag, 1);
                 grid.ClickCell("DeleteOrder", 0);
                 UiThread.Until(() => UiThread.Messages.Contains("删除信息成功！"));
+                UiThread.Until(() => grid.Rows.Count == 0);
                 Assert.Contains("删除后，无法恢复，确定删除吗？", UiThread.Messages);
                 form.Close();
             });

@@ -64,6 +64,7 @@ namespace Solbevel.Car.Net.UI.Tests
                 form.Find<TextBox>("txtCollectionType").Text = "现金收讫";
                 SetReturn(form, renewed);
                 form.Find<Control>("btnSave").Press();
+                Assert.False(form.Find<Control>("btnSave").Enabled);
                 UiThread.Until(() => UiThread.Messages.Contains("补款成功！"));
                 form.Find<Control>("btnPrint").Press();
                 UiThread.Until(() => UiThread.Messages.Contains("打印成功！"));

@@ -16,7 +16,8 @@ namespace Solbevel.Car.Net.UI.Tests
             UiThread.Until(() => form.Find<Label>(totalLabel).Text != "0" && form.Find<Components.Pager>("pager1").bindingSource.DataSource != null);
             form.Find<Label>(totalLabel).Text = "0";
             form.Find<DateTimePicker>("dtstarttime").Value = DateTime.Now.AddDays(-1);
-            form.Find<DateTimePicker>("dtendtime").Value = DateTime.Now;
+            // an end date whose time of day is before the order's: the whole end day counts
+            form.Find<DateTimePicker>("dtendtime").Value = DateTime.Today;
             form.Find<TextBox>(box).Text = text;
             form.Find<Control>("btnSearch").Press();
         }

@@ -20,6 +20,7 @@ namespace Solbevel.Car.Net.UI.Common
             // Without an owner the dialog is modal to the application's active window; use the
             // overload below to tie it to a specific form.
             pop.ShowDialog();
+            pop.Dispose();
         }
 
         /// <summary>
@@ -29,6 +30,7 @@ namespace Solbevel.Car.Net.UI.Common
         {
             PopupDialog.DialogWarning pop = new PopupDialog.DialogWarning(message);
             pop.ShowDialog(from);
+            pop.Dispose();
         }
 
         /// <summary>
@@ -38,19 +40,23 @@ namespace Solbevel.Car.Net.UI.Common
         {
             PopupDialog.DialogError pop = new PopupDialog.DialogError(message);
             pop.ShowDialog();
+            pop.Dispose();
         }
 
         public static void Error(string message, IWin32Window owner)
         {
             PopupDialog.DialogError de = new PopupDialog.DialogError(message);
             de.ShowDialog(owner);
+            de.Dispose();
         }
 
         public static bool Confirm(string message)
         {
             PopupDialog.DialogConfirm pop = new PopupDialog.DialogConfirm(message);
             // Any result other than OK, including closing the dialog, counts as not confirmed.
-            if (pop.ShowDialog() == DialogResult.OK)
+            DialogResult result = pop.ShowDialog();
+            pop.Dispose();
+            if (result == DialogResult.OK)
                 return true;
             return false;
         }
@@ -59,6 +65,7 @@ namespace Solbevel.Car.Net.UI.Common
         {
             PopupDialog.DialogNotify pop = new PopupDialog.DialogNotify(message);
             pop.ShowDialog();
+            pop.Dispose();
         }
 
         #endregion

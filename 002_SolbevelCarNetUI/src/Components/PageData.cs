@@ -124,7 +124,7 @@ namespace Solbevel.Car.Net.UI.Components
         {
 
             Cursor.Current = Cursors.WaitCursor;
-            overlay.FadeIn();
+            overlay?.FadeIn();
             Cursor.Current = Cursors.WaitCursor;
             var value = new PageDataSvc.PageData();
             value.TableName = _TableName;
@@ -142,12 +142,16 @@ namespace Solbevel.Car.Net.UI.Components
             },  (result) => {
                 if (result.Error == null)
                 {
-                    overlay.FadeOut();
+                    overlay?.FadeOut();
                     Cursor.Current = Cursors.Default;
+                    // 页号超出页数时已按末页重新查询，这一页的结果不再显示
+                    if (_PageCount > 0 && value.PageIndex != _PageIndex.ToString())
+                        return;
                     ds = (DataSet)result.Result;
                     if (ds != null)
                     {
-                        pager.bindingSource.DataSource = ds.Tables[0];
+                        if (pager != null)
+                            pager.bindingSource.DataSource = ds.Tables[0];
                         if (!(ds.Tables[0].Rows.Count > 0))
                         PageCommon.Notify("暂无数据");
                     }
@@ -161,7 +165,7 @@ namespace Solbevel.Car.Net.UI.Components
                 {
                     PageCommon.Error(result.Error.Message);
 
-                    overlay.FadeOut();
+                    overlay?.FadeOut();
                     Cursor.Current = Cursors.Default;
                 }
             }, form);

@@ -16,6 +16,7 @@ namespace Solbevel.Car.Net.UI.Controls
         int frameCount = 0;
         int currentFrame = 0;
         bool quiting = false;
+        int loops = 0;
 
         private delegate int TUpdateImage(int currentFrame);
         private TUpdateImage DUpdateAnimationImage;
@@ -67,13 +68,14 @@ namespace Solbevel.Car.Net.UI.Controls
                 return;
             }
 
-            // Each call queues another loop, so two calls without a stop run two loops on the same
-            // frame index.
+            // Each call queues another loop; the loop of an earlier call ends after its current
+            // step, so two calls without a stop leave one loop moving the frame index.
             this.quiting = false;
+            int loop = ++this.loops;
 
             System.Threading.ThreadPool.QueueUserWorkItem((state) =>
             {
-                while (!this.quiting)
+                while (!this.quiting && loop == this.loops)
                 {
                     this.HandleAnimated(ref this.currentFrame);
                     // Waits until OnPaint has run after the Invalidate in UpdateAnimationImage, so
@@ -82,6 +84,8 @@ namespace Solbevel.Car.Net.UI.Controls
                     this.drawingWait.WaitOne();
                     System.Threading.Thread.Sleep(100);
                 }
+                // Hands on the paint this loop may have taken from a newer loop's wait.
+                this.drawingWait.Set();
             });
         }
 
@@ -139,6 +143,13 @@ namespace Solbevel.Car.Net.UI.Controls
             if (disposing && (null != components))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                // Ends the loop of StartAnimation, which would otherwise wait for a paint that
+                // never comes and keep this control alive.
+                this.quiting = true;
+                this.drawingWait.Set();
             }
             base.Dispose(disposing);
         }

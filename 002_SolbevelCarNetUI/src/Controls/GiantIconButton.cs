@@ -46,12 +46,12 @@ namespace Solbevel.Car.Net.UI.Controls {
 
             switch (this.TextAlign) {
                 case ContentAlignment.MiddleCenter:
-                    info.X = (this.Width - this.Padding.Left - this.Padding.Right - (int)tSize.Width) / 2;
-                    info.Y = (this.Height - this.Padding.Top - this.Padding.Bottom - (int)tSize.Height) / 2;
+                    info.X = this.Padding.Left + (this.Width - this.Padding.Left - this.Padding.Right - (int)tSize.Width) / 2;
+                    info.Y = this.Padding.Top + (this.Height - this.Padding.Top - this.Padding.Bottom - (int)tSize.Height) / 2;
                     break;
                 case ContentAlignment.MiddleLeft:
                     info.X = this.Padding.Left;
-                    info.Y = (this.Height - this.Padding.Top - this.Padding.Bottom - (int)tSize.Height) / 2;
+                    info.Y = this.Padding.Top + (this.Height - this.Padding.Top - this.Padding.Bottom - (int)tSize.Height) / 2;
                     break;
                 case ContentAlignment.TopLeft:
                     info.X = this.Padding.Left;

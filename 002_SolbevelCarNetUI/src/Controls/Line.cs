@@ -15,7 +15,7 @@ namespace Solbevel.Car.Net.UI.Controls
         #region Public Properties
 
         /// <summary>
-        /// The pen is rebuilt on every Color assignment and never disposed here; OnPaint draws with
+        /// The pen is rebuilt on every Color assignment, the old one disposed; OnPaint draws with
         /// it, so it must be non-null before the first paint.
         /// </summary>
         Pen _pen = null;
@@ -44,6 +44,8 @@ namespace Solbevel.Car.Net.UI.Controls
             }
             set
             {
+                if (_pen != null)
+                    _pen.Dispose();
                 _pen = new Pen(value);
                 _color = value;
             }
@@ -78,6 +80,10 @@ namespace Solbevel.Car.Net.UI.Controls
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                _pen.Dispose();
             }
             base.Dispose(disposing);
         }

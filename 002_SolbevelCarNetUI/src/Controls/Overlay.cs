@@ -68,6 +68,9 @@ namespace Solbevel.Car.Net.UI.Controls {
             if (disposing && (components != null)) {
                 components.Dispose();
             }
+            if (disposing && _formShot != null) {
+                _formShot.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -120,7 +123,7 @@ namespace Solbevel.Car.Net.UI.Controls {
 
         private InvalidateEventHandler _subControlInvalidateHandler = null;
         private EventWaitHandle drawingWait = null;
-        private EventWaitHandle waitingFadedIn = null;
+        private Semaphore waitingFadedIn = null;
 
         private delegate void TSetOpacity(int opacity);
         private TSetOpacity DSetOpacity;
@@ -132,7 +135,7 @@ namespace Solbevel.Car.Net.UI.Controls {
         public event EventHandler FadedOut;
 
         /// <summary>
-        /// Runs on the UI thread once fade-in ends. Setting waitingFadedIn lets a pending FadeOut
+        /// Runs on the UI thread once fade-in ends. Releasing waitingFadedIn lets a pending FadeOut
         /// go ahead, so a fade-out never starts before the fade-in has finished.
         /// </summary>
         private void Overlay_FadedIn(object sender, EventArgs e) {
@@ -142,7 +145,7 @@ namespace Solbevel.Car.Net.UI.Controls {
 
             aop.StartAnimation();
 
-            waitingFadedIn.Set();
+            waitingFadedIn.Release();
             _fadingIn = false;
         }
 
@@ -182,11 +185,11 @@ namespace Solbevel.Car.Net.UI.Controls {
             this.Font = new Font(Font.FontFamily.Name, 8, FontStyle.Bold);
             this.ForeColor = Color.White;
 
-            // AutoReset handles. drawingWait lets the fade threads wait until each opacity step
-            // has been handed to the UI thread. waitingFadedIn carries one fade-in completion to
-            // one waiting fade-out.
+            // drawingWait, an AutoReset handle, lets the fade threads wait until each opacity step
+            // has been handed to the UI thread. waitingFadedIn counts fade-in completions, each
+            // taken by one waiting fade-out, so two completions before a wait are not merged.
             drawingWait = new EventWaitHandle(false, EventResetMode.AutoReset);
-            waitingFadedIn = new EventWaitHandle(false, EventResetMode.AutoReset);
+            waitingFadedIn = new Semaphore(0, int.MaxValue);
 
             DSetOpacity = new TSetOpacity(SetOpacity);
             DFadeInInit = new TFadeInInit(FadeInInit);
@@ -300,13 +303,14 @@ namespace Solbevel.Car.Net.UI.Controls {
                     this._firstLoad = false;
                 }
                 if (!this.ParentForm.IsHandleCreated) {
+                    this.waitingFadedIn.Release();
                     return;
                 }
                 try {
                     this.EndInvoke(this.BeginInvoke(DFadeInInit));
                 } catch (Exception) {
                     // The fade-in could not start; let the fade-out that waits for it go on.
-                    this.waitingFadedIn.Set();
+                    this.waitingFadedIn.Release();
                     return;
                 }
 
@@ -320,7 +324,13 @@ namespace Solbevel.Car.Net.UI.Controls {
                     if (opacity > dOpacity)
                         // 16/08/2012,修复它大于了设置的最大值时背景灰度变淡的问题。
                         opacity = dOpacity;
-                    this.EndInvoke(this.BeginInvoke(DSetOpacity, new object[] { opacity }));
+                    try {
+                        this.EndInvoke(this.BeginInvoke(DSetOpacity, new object[] { opacity }));
+                    } catch (Exception) {
+                        // The form was closed during the fade.
+                        this.waitingFadedIn.Release();
+                        return;
+                    }
                     // EndInvoke blocks until SetOpacity has run, so this wait returns at once. The
                     // Reset keeps the AutoReset handle unsignalled for the next step.
                     this.drawingWait.WaitOne();
@@ -330,7 +340,11 @@ namespace Solbevel.Car.Net.UI.Controls {
                     System.Threading.Thread.Sleep(50);
                 }
                 if (this.FadedIn != null) {
-                    this.EndInvoke(this.BeginInvoke(this.FadedIn, new object[] { this, new EventArgs() }));
+                    try {
+                        this.EndInvoke(this.BeginInvoke(this.FadedIn, new object[] { this, new EventArgs() }));
+                    } catch (Exception) {
+                        this.waitingFadedIn.Release();
+                    }
                 }
 
                 this._fadingIn = false;
@@ -353,8 +367,11 @@ namespace Solbevel.Car.Net.UI.Controls {
                     System.Threading.Thread.Sleep(1000);
                 }
                 // Blocks until the matching fade-in has completed, so the two fades never drive
-                // opacity at the same time.
+                // opacity at the same time. A FadeIn called meanwhile keeps the overlay shown.
                 this.waitingFadedIn.WaitOne();
+                if (this._fadeInCounter > 0) {
+                    return;
+                }
 
                 var cur = System.Threading.Thread.CurrentThread;
                 int opacity = this._opacity;
@@ -380,7 +397,11 @@ namespace Solbevel.Car.Net.UI.Controls {
                     System.Threading.Thread.Sleep(50);
                 }
                 if (this.FadedOut != null) {
-                    this.EndInvoke(this.BeginInvoke(this.FadedOut, new object[] { this, new EventArgs() }));
+                    try {
+                        this.EndInvoke(this.BeginInvoke(this.FadedOut, new object[] { this, new EventArgs() }));
+                    } catch (Exception) {
+                        return;
+                    }
                 }
                 this._fadingOut = false;
             });
@@ -391,11 +412,11 @@ namespace Solbevel.Car.Net.UI.Controls {
         #region Events
 
         /// <summary>
-        /// Forces Setup to run again on the next paint and re-centres the animation. Setup then
-        /// subscribes the handlers again, so each resize adds one more copy of them.
+        /// Makes the next paint recompute the location and size for the new client area and
+        /// re-centres the animation. The handlers stay subscribed once.
         /// </summary>
         private void ParentForm_Resize(object sender, EventArgs e) {
-            _setup = false;
+            _positioned = false;
             this.ResizeAOP();
             this.ParentForm.Invalidate();
         }
@@ -502,8 +523,8 @@ namespace Solbevel.Car.Net.UI.Controls {
         }
 
         /// <summary>
-        /// Positions and sizes the overlay once per mode change. Then it hooks the invalidation of
-        /// sibling and form controls once per _setup reset, so their repaints trigger a redraw of
+        /// Positions and sizes the overlay once per mode change or resize. Then it hooks the
+        /// invalidation of sibling and form controls once, so their repaints trigger a redraw of
         /// the overlay.
         /// </summary>
         private void Setup() {
@@ -547,7 +568,7 @@ namespace Solbevel.Car.Net.UI.Controls {
 
         /// <summary>
         /// The form is activated first so the capture is taken with the form in front. The Bitmap
-        /// created on the first line is replaced by the capture.
+        /// created on the first line is disposed and replaced by the capture.
         /// </summary>
         private Image CaptureFormScreen() {
             if (this.ParentForm == null) {
@@ -556,6 +577,7 @@ namespace Solbevel.Car.Net.UI.Controls {
             ParentForm.Activate();
             Bitmap shot = new Bitmap(this.ParentForm.ClientSize.Width, this.ParentForm.ClientSize.Height);
             Rectangle rect = GetWorkingArea();
+            shot.Dispose();
             shot = this.CaptureWindow(ParentForm.Handle, true, rect.X, rect.Y, rect.Width, rect.Height);
             return shot;
         }

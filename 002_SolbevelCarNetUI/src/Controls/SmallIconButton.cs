@@ -338,11 +338,13 @@ namespace Solbevel.Car.Net.UI.Controls
                         {
                             // Gradient mode runs from the lighter colour at the top down to the
                             // base colour, across the full control height.
+                            nowBrushBackReflect.Dispose();
                             nowBrushBack = CreateLinearGradientBrush(ActiveBackReflectedColor, ActiveBackColor);
                             nowBrushBackReflect = CreateLinearGradientBrush(ActiveBackReflectedColor, ActiveBackColor);
                         }
                         else if (ActiveRenderingStyle == ERenderingStyle.ReverseGradient)
                         {
+                            nowBrushBackReflect.Dispose();
                             nowBrushBack = CreateLinearGradientBrush(ActiveBackColor, ActiveBackReflectedColor);
                             nowBrushBackReflect = CreateLinearGradientBrush(ActiveBackColor, ActiveBackReflectedColor);
                         }
@@ -369,11 +371,13 @@ namespace Solbevel.Car.Net.UI.Controls
                         }
                         else if (NormalRenderingStyle == ERenderingStyle.Gradient)
                         {
+                            nowBrushBackReflect.Dispose();
                             nowBrushBack = CreateLinearGradientBrush(NormalBackReflectedColor, NormalBackColor);
                             nowBrushBackReflect = CreateLinearGradientBrush(NormalBackReflectedColor, NormalBackColor);
                         }
                         else if (NormalRenderingStyle == ERenderingStyle.ReverseGradient)
                         {
+                            nowBrushBackReflect.Dispose();
                             nowBrushBack = CreateLinearGradientBrush(NormalBackColor, NormalBackReflectedColor);
                             nowBrushBackReflect = CreateLinearGradientBrush(NormalBackColor, NormalBackReflectedColor);
                         }
@@ -398,11 +402,13 @@ namespace Solbevel.Car.Net.UI.Controls
                     }
                     else if (HoverRenderingStyle == ERenderingStyle.Gradient)
                     {
+                        nowBrushBackReflect.Dispose();
                         nowBrushBack = CreateLinearGradientBrush(HoverBackReflectedColor, HoverBackColor);
                         nowBrushBackReflect = CreateLinearGradientBrush(HoverBackReflectedColor, HoverBackColor);
                     }
                     else if (HoverRenderingStyle == ERenderingStyle.ReverseGradient)
                     {
+                        nowBrushBackReflect.Dispose();
                         nowBrushBack = CreateLinearGradientBrush(HoverBackColor, HoverBackReflectedColor);
                         nowBrushBackReflect = CreateLinearGradientBrush(HoverBackColor, HoverBackReflectedColor);
                     }
@@ -429,11 +435,13 @@ namespace Solbevel.Car.Net.UI.Controls
                     }
                     else if (PressRenderingStyle == ERenderingStyle.Gradient)
                     {
+                        nowBrushBackReflect.Dispose();
                         nowBrushBack = CreateLinearGradientBrush(PressBackReflectedColor, PressBackColor);
                         nowBrushBackReflect = CreateLinearGradientBrush(PressBackReflectedColor, PressBackColor);
                     }
                     else if (PressRenderingStyle == ERenderingStyle.ReverseGradient)
                     {
+                        nowBrushBackReflect.Dispose();
                         nowBrushBack = CreateLinearGradientBrush(PressBackColor, PressBackReflectedColor);
                         nowBrushBackReflect = CreateLinearGradientBrush(PressBackColor, PressBackReflectedColor);
                     }
@@ -534,7 +542,9 @@ namespace Solbevel.Car.Net.UI.Controls
                     textPosition.Y += 1;
                 }
 
-                g.DrawString(Text, Font, new SolidBrush(ForeColor), new PointF(textPosition.X + textPosition.TextMarginLeft, textPosition.Y + textPosition.TextMarginTop));
+                Brush textBrush = new SolidBrush(ForeColor);
+                g.DrawString(Text, Font, textBrush, new PointF(textPosition.X + textPosition.TextMarginLeft, textPosition.Y + textPosition.TextMarginTop));
+                textBrush.Dispose();
 
                 //绘制图标
                 if (Icon != null)
@@ -544,8 +554,13 @@ namespace Solbevel.Car.Net.UI.Controls
                 //释放反射体背景笔刷
                 if (nowBrushBack != nowBrushBackReflect)
                 {
-                    // Gradient brushes made in this paint are not disposed here.
                     nowBrushBackReflect.Dispose();
+                }
+                // A gradient main brush is made in this paint; the solid ones belong to the
+                // colour properties.
+                if (nowBrushBack is LinearGradientBrush)
+                {
+                    nowBrushBack.Dispose();
                 }
                 innerBorderPen.Dispose();
 
@@ -660,13 +675,13 @@ namespace Solbevel.Car.Net.UI.Controls
 
         protected override void OnMouseEnter(EventArgs e)
         {
-            // Hover has no effect unless HoverBackColor is set.
+            // Hover has no effect unless HoverBackColor is set; MouseEnter is raised either way.
             if (this.HoverBackColor != Color.Empty)
             {
                 this.EventState = EEventState.Hover;
                 this.Invalidate();
-                base.OnMouseEnter(e);
             }
+            base.OnMouseEnter(e);
         }
 
         protected override void OnMouseLeave(EventArgs e)
@@ -678,21 +693,20 @@ namespace Solbevel.Car.Net.UI.Controls
                 this.EventState = EEventState.Normal;
                 this._pEventState = EventState;
                 this.Invalidate();
-                base.OnMouseLeave(e);
             }
+            base.OnMouseLeave(e);
         }
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            // Without PressBackColor, pressing changes nothing and base.OnMouseDown is not called,
-            // so MouseDown handlers do not fire.
+            // Without PressBackColor, pressing changes nothing; MouseDown is raised either way.
             if (this.PressBackColor != Color.Empty)
             {
                 _pEventState = EventState;
                 this.EventState = EEventState.Press;
                 this.Invalidate();
-                base.OnMouseDown(e);
             }
+            base.OnMouseDown(e);
         }
 
         protected override void OnMouseUp(MouseEventArgs e)
@@ -702,8 +716,8 @@ namespace Solbevel.Car.Net.UI.Controls
             {
                 this.EventState = _pEventState;
                 this.Invalidate();
-                base.OnMouseUp(e);
             }
+            base.OnMouseUp(e);
         }
         #endregion
 
@@ -723,6 +737,14 @@ namespace Solbevel.Car.Net.UI.Controls
             if (disposing && components != null)
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                foreach (IDisposable owned in new IDisposable[] { _normalBrush, _activeBrush, _hoverBrush, _pressBrush, _borderPen, selectionPen })
+                {
+                    if (owned != null)
+                        owned.Dispose();
+                }
             }
             base.Dispose(disposing);
         }

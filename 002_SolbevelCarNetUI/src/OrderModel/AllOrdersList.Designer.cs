@@ -520,7 +520,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
             // saveFileDialog
             // 
             this.saveFileDialog.DefaultExt = "xlsx";
-            this.saveFileDialog.Filter = "Excel文件|.xlsx|所有文件|*.*";
+            this.saveFileDialog.Filter = "Excel文件|*.xlsx|所有文件|*.*";
             this.saveFileDialog.RestoreDirectory = true;
             // 
             // dgvDriverInfo

@@ -212,6 +212,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
                                                         PageCommon.Notify("删除信息成功！");
                                                         overlay.FadeOut();
                                                         System.Windows.Forms.Cursor.Current = Cursors.Default;
+                                                        pager1.Bind();
                                                     }
                                                     else
                                                     {

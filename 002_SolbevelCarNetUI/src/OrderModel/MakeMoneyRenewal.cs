@@ -245,7 +245,11 @@ namespace Solbevel.Car.Net.UI.OrderModel
 
                     // Every field on model is filled in before the asynchronous call starts. The
                     // print step later reuses this same model, so it must not be reset after a
-                    // save.
+                    // save. btnSave stays locked while the call runs, so the same payment is not
+                    // added twice.
+                    btnSave.Enabled = false;
+                    overlay.FadeIn();
+                    Cursor.Current = Cursors.WaitCursor;
                     ServiceManipulator.SafeAsyncExecution<BillingDetailsSvc.BillingDetailsServiceSoapClient>(proxy => proxy.Add(sopaHeaderBillSvc, model),
                         result =>
                         {
@@ -256,8 +260,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
                                 Cursor.Current = Cursors.Default;
                                 // isSave is what lets printing go ahead. The inputs are locked
                                 // after a successful save so the printed receipt matches the
-                                // record that was saved. Locking btnSave also stops the same
-                                // payment being added twice.
+                                // record that was saved. btnSave stays locked.
                                 isSave = true;
                                 txtCollectionType.Enabled = false;
                                 dtpEndBookDate.Enabled = false;
@@ -273,6 +276,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
                                 PageCommon.Error(result.Error.Message);
                                 overlay.FadeOut();
                                 Cursor.Current = Cursors.Default;
+                                btnSave.Enabled = true;
                             }
                         }, this);
                 }

@@ -86,6 +86,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
 
                 ReturnIllegalInfo r = new ReturnIllegalInfo(Convert.ToInt32(reserveId));
                 r.ShowDialog();
+                r.Dispose();
             }
             this.pager1.Bind();  
         }

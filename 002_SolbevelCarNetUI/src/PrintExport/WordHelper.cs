@@ -32,8 +32,8 @@ namespace Solbevel.Car.Net.UI.PrintExport
 
         public WordHelper()
         {
-            // Starts a Word process here. It stays running until BeginPrint quits it, so an
-            // instance that never prints leaves that process open.
+            // Starts a Word process here. It stays running until BeginPrint, or a failed print,
+            // quits it, so an instance that never prints leaves that process open.
             wordApp = new ApplicationClass();     //初始化  
         }
 
@@ -49,26 +49,34 @@ namespace Solbevel.Car.Net.UI.PrintExport
             // The copy is named by the current user and time down to the second, so two test
             // prints in the same second reuse one file name and the second overwrites the first.
             object destPath = Environment.CurrentDirectory + "\\DocumentsTemp\\" + getNewFileName() + ".docx";
+            Document wordDoc = null;
+            try
+            {
+                // 复制文件到打印的文件夹
+                Directory.CreateDirectory(Environment.CurrentDirectory + "\\DocumentsTemp");
+                copyFile(srcPath.ToString(), destPath.ToString());
 
-            // 复制文件到打印的文件夹
-            Directory.CreateDirectory(Environment.CurrentDirectory + "\\DocumentsTemp");
-            copyFile(srcPath.ToString(), destPath.ToString());
+                // 打开文件
+                wordDoc = wordApp.Documents.Open(
+                    ref destPath, ref missingValue, ref readOnly, ref missingValue,
+                    ref missingValue, ref missingValue, ref missingValue, ref missingValue,
+                    ref missingValue, ref missingValue, ref missingValue, ref missingValue,
+                    ref missingValue, ref missingValue, ref missingValue, ref missingValue);
+                // Word is left hidden so the fill-in and printing happen without a window appearing
+                // in front of the user.
+                wordApp.Visible = false;
 
-            // 打开文件
-            Document wordDoc = wordApp.Documents.Open(
-                ref destPath, ref missingValue, ref readOnly, ref missingValue,
-                ref missingValue, ref missingValue, ref missingValue, ref missingValue,
-                ref missingValue, ref missingValue, ref missingValue, ref missingValue,
-                ref missingValue, ref missingValue, ref missingValue, ref missingValue);
-            // Word is left hidden so the fill-in and printing happen without a window appearing in
-            // front of the user.
-            wordApp.Visible = false;
+                // 替换标签
+                ReplaceAll(wordApp, "{0}", "Hello, Word!");
 
-            // 替换标签
-            ReplaceAll(wordApp, "{0}", "Hello, Word!");
-
-            // 开始打印文档
-            BeginPrint(wordDoc);
+                // 开始打印文档
+                BeginPrint(wordDoc);
+            }
+            catch (Exception)
+            {
+                CloseWord(wordDoc);
+                throw;
+            }
         }
         #endregion
 
@@ -146,6 +154,7 @@ namespace Solbevel.Car.Net.UI.PrintExport
             }
             catch (Exception err)
             {
+                CloseWord(wordDoc);
                 // Returns the message and the full exception text, stack trace included, to the
                 // caller for display.
                 msg = err.Message+"---"+err.ToString();
@@ -228,8 +237,9 @@ namespace Solbevel.Car.Net.UI.PrintExport
             }
             catch (Exception)
             {
+                CloseWord(wordDoc);
                 // Any failure, including a missing template or a null property, leaves the
-                // document unprinted and only returns false, with no message.
+                // document unprinted, closes it and Word, and only returns false, with no message.
                 isOk = false;
             }
             return isOk;
@@ -305,6 +315,7 @@ namespace Solbevel.Car.Net.UI.PrintExport
             }
             catch (Exception)
             {
+                CloseWord(wordDoc);
                 isOk = false;
             }
             return isOk;
@@ -380,6 +391,7 @@ namespace Solbevel.Car.Net.UI.PrintExport
             }
             catch (Exception)
             {
+                CloseWord(wordDoc);
                 isOk = false;
             }
             return isOk;
@@ -482,6 +494,7 @@ namespace Solbevel.Car.Net.UI.PrintExport
             }
             catch (Exception e)
             {
+                CloseWord(wordDoc);
                 isOk = false;
                 // Unlike the other print methods, this one shows the error to the user as well as
                 // returning false.
@@ -569,6 +582,7 @@ namespace Solbevel.Car.Net.UI.PrintExport
             }
             catch (Exception)
             {
+                CloseWord(wordDoc);
                 isOk = false;
             }
             return isOk;
@@ -634,6 +648,7 @@ namespace Solbevel.Car.Net.UI.PrintExport
             }
             catch (Exception)
             {
+                CloseWord(wordDoc);
                 isOk = false;
             }
             return isOk;
@@ -696,6 +711,7 @@ namespace Solbevel.Car.Net.UI.PrintExport
             }
             catch (Exception)
             {
+                CloseWord(wordDoc);
                 isOk = false;
             }
             return isOk;
@@ -787,6 +803,17 @@ namespace Solbevel.Car.Net.UI.PrintExport
                 if (wordApp != null)
                     wordApp.Quit(ref saveChange, ref missing, ref missing);
             }
+        }
+        /// <summary>
+        /// 关闭文档并退出Word，用于填写失败、没有走到BeginPrint时
+        /// </summary>
+        /// <param name="doc">已打开的文档，未打开时为null</param>
+        private void CloseWord(Document doc)
+        {
+            if (doc != null)
+                doc.Close(ref saveChange, ref missing, ref missing);
+            if (wordApp != null)
+                wordApp.Quit(ref saveChange, ref missing, ref missing);
         }
         /// <summary>
         /// 保存Word内容

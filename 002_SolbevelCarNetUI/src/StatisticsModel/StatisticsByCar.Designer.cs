@@ -606,7 +606,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             // saveFileDialog
             // 
             this.saveFileDialog.DefaultExt = "xlsx";
-            this.saveFileDialog.Filter = "Excel文件|.xlsx|所有文件|*.*";
+            this.saveFileDialog.Filter = "Excel文件|*.xlsx|所有文件|*.*";
             this.saveFileDialog.RestoreDirectory = true;
             // 
             // 日期

@@ -120,7 +120,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
         private void GetSearchString()
         {
             string strWhere = "";
-            strWhere = strWhere + " and Reserve.InpuTime BETWEEN '" + dtstarttime.Value + "' AND '" + dtendtime.Value + "'";
+            strWhere = strWhere + " and Reserve.InpuTime BETWEEN '" + dtstarttime.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' AND '" + dtendtime.Value.ToString("yyyy-MM-dd") + " 23:59:59'";
             if (!string.IsNullOrEmpty(txtCarCode.Text))
             {
                 strWhere += " And Car.Code like '%" + txtCarCode.Text.Replace("'", "''") + "%'";
@@ -180,13 +180,13 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
                                     if (dr["CommissionRatio"] != null && dr["CommissionRatio"].ToString().Trim() != "")
                                         CommissionRatio = Convert.ToDecimal(dr["CommissionRatio"]);
                                     decimal RentReceivable = 0;
-                                    if (dr["RentReceivable"] != null)
+                                    if (dr["RentReceivable"] != DBNull.Value)
                                         RentReceivable = Convert.ToDecimal(dr["RentReceivable"]);
                                     decimal OvertimeAmount = 0;
-                                    if (dr["OvertimeAmount"] != null)
+                                    if (dr["OvertimeAmount"] != DBNull.Value)
                                         OvertimeAmount = Convert.ToDecimal(dr["OvertimeAmount"]);
                                     decimal SuperDriverAmount = 0;
-                                    if (dr["SuperDriverAmount"] != null)
+                                    if (dr["SuperDriverAmount"] != DBNull.Value)
                                         SuperDriverAmount = Convert.ToDecimal(dr["SuperDriverAmount"]);
                                     decimal lblEarlyRefund = 0;
                                     if (dr["EarlyRefund"].ToString() != "")

@@ -129,7 +129,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             {
                 if (e.Value != null)
                 {
-                    e.Value = Convert.ToDateTime(e.Value).Hour.ToString() + ":" + Convert.ToDateTime(e.Value).Minute.ToString();
+                    e.Value = Convert.ToDateTime(e.Value).Hour.ToString() + ":" + Convert.ToDateTime(e.Value).Minute.ToString("00");
                 }
             }
         }
@@ -137,7 +137,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
         private void btnSearchShortDriver_Click(object sender, EventArgs e)
         {
             string searchCondition = "";
-            searchCondition = searchCondition + " and Reserve.InpuTime BETWEEN '" + this.dtstarttimeShortDrive.Value + "' AND '" + this.dtendtimeShortDrive.Value + "'";
+            searchCondition = searchCondition + " and Reserve.InpuTime BETWEEN '" + this.dtstarttimeShortDrive.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' AND '" + this.dtendtimeShortDrive.Value.ToString("yyyy-MM-dd") + " 23:59:59'";
             if (!string.IsNullOrEmpty(this.txtUserNameShortDriver.Text))
             {
                 searchCondition = searchCondition + " And Customer.Name like '%" + txtUserNameShortDriver.Text.Replace("'", "''") + "%'";
@@ -277,7 +277,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             {
                 if (e.Value != null)
                 {
-                    e.Value = Convert.ToDateTime(e.Value).Hour.ToString() + ":" + Convert.ToDateTime(e.Value).Minute.ToString();
+                    e.Value = Convert.ToDateTime(e.Value).Hour.ToString() + ":" + Convert.ToDateTime(e.Value).Minute.ToString("00");
                 }
             }
             if (this.dgvInfoLongDriver.Columns[e.ColumnIndex].Name == "租期到期日")
@@ -296,7 +296,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
         private void btnSearchLongDriver_Click(object sender, EventArgs e)
         {
             string searchCondition = "";
-            searchCondition = searchCondition + " and Reserve.InpuTime BETWEEN '" + this.dtstarttimeLongDrive.Value + "' AND '" + this.dtendtimeLongDrive.Value + "'";
+            searchCondition = searchCondition + " and Reserve.InpuTime BETWEEN '" + this.dtstarttimeLongDrive.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' AND '" + this.dtendtimeLongDrive.Value.ToString("yyyy-MM-dd") + " 23:59:59'";
             if (!string.IsNullOrEmpty(this.txtUserNameLongDriver.Text))
             {
                 searchCondition = searchCondition + " And Customer.Name like '%" + txtUserNameLongDriver.Text.Replace("'", "''") + "%'";
@@ -436,7 +436,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             {
                 if (e.Value != null)
                 {
-                    e.Value = Convert.ToDateTime(e.Value).Hour.ToString() + ":" + Convert.ToDateTime(e.Value).Minute.ToString();
+                    e.Value = Convert.ToDateTime(e.Value).Hour.ToString() + ":" + Convert.ToDateTime(e.Value).Minute.ToString("00");
                 }
             }
             if (this.dgvInfoShortNotDriver.Columns[e.ColumnIndex].Name == "租期到期日ShortNotDri")
@@ -455,7 +455,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
         private void btnSearchShortNotDriver_Click(object sender, EventArgs e)
         {
             string searchCondition = "";
-            searchCondition = searchCondition + " and Reserve.InpuTime BETWEEN '" + this.dtstarttimeShortNotDrive.Value + "' AND '" + this.dtendtimeShortNotDrive.Value + "'";
+            searchCondition = searchCondition + " and Reserve.InpuTime BETWEEN '" + this.dtstarttimeShortNotDrive.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' AND '" + this.dtendtimeShortNotDrive.Value.ToString("yyyy-MM-dd") + " 23:59:59'";
             if (!string.IsNullOrEmpty(this.txtUserNameShortNotDriver.Text))
             {
                 searchCondition = searchCondition + " And Customer.Name like '%" + txtUserNameShortNotDriver.Text.Replace("'", "''") + "%'";
@@ -595,7 +595,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             {
                 if (e.Value != null)
                 {
-                    e.Value = Convert.ToDateTime(e.Value).Hour.ToString() + ":" + Convert.ToDateTime(e.Value).Minute.ToString();
+                    e.Value = Convert.ToDateTime(e.Value).Hour.ToString() + ":" + Convert.ToDateTime(e.Value).Minute.ToString("00");
                 }
             }
             if (this.dgvInfoLongNotDriver.Columns[e.ColumnIndex].Name == "租期到期日LongNotDri")
@@ -614,7 +614,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
         private void btnSearchLongNotDriver_Click(object sender, EventArgs e)
         {
             string searchCondition = "";
-            searchCondition = searchCondition + " and Reserve.InpuTime BETWEEN '" + this.dtstarttimeLongNotDrive.Value + "' AND '" + this.dtendtimeLongNotDrive.Value + "'";
+            searchCondition = searchCondition + " and Reserve.InpuTime BETWEEN '" + this.dtstarttimeLongNotDrive.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' AND '" + this.dtendtimeLongNotDrive.Value.ToString("yyyy-MM-dd") + " 23:59:59'";
             if (!string.IsNullOrEmpty(this.txtUserNameLongNotDriver.Text))
             {
                 searchCondition = searchCondition + " And Customer.Name like '%" + txtUserNameLongNotDriver.Text.Replace("'", "''") + "%'";

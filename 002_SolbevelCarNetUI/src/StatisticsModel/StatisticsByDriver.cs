@@ -232,7 +232,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
         private void GetSearchString()
         {
             string where = "";
-            where += " and Reserve.InpuTime BETWEEN '" + dtstarttime.Value + "' AND '" + dtendtime.Value + "'";
+            where += " and Reserve.InpuTime BETWEEN '" + dtstarttime.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' AND '" + dtendtime.Value.ToString("yyyy-MM-dd") + " 23:59:59'";
             if (!string.IsNullOrEmpty(txtDriverName.Text))
             {
                 where = where + " And DriverUser.TrueName like '%" + txtDriverName.Text.Replace("'", "''") + "%'";
@@ -298,7 +298,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             {
                 if (e.Value != null)
                 {
-                    e.Value = Convert.ToDateTime(e.Value).Hour.ToString() + ":" + Convert.ToDateTime(e.Value).Minute.ToString();
+                    e.Value = Convert.ToDateTime(e.Value).Hour.ToString() + ":" + Convert.ToDateTime(e.Value).Minute.ToString("00");
                 }
             }
             if (dgvInfo.Columns[e.ColumnIndex].Name == "计价种类")
@@ -1033,7 +1033,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             // saveFileDialog
             // 
             this.saveFileDialog.DefaultExt = "xlsx";
-            this.saveFileDialog.Filter = "Excel文件|.xlsx|所有文件|*.*";
+            this.saveFileDialog.Filter = "Excel文件|*.xlsx|所有文件|*.*";
             this.saveFileDialog.RestoreDirectory = true;
             // 
             // 日期

@@ -185,7 +185,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
         private void GetSearchString()
         {
             string condition = "";
-            condition = condition + " and Reserve.InpuTime BETWEEN '" + dtstarttime.Value + "' AND '" + dtendtime.Value + "'";
+            condition = condition + " and Reserve.InpuTime BETWEEN '" + dtstarttime.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' AND '" + dtendtime.Value.ToString("yyyy-MM-dd") + " 23:59:59'";
             if (!string.IsNullOrEmpty(txtcustcode.Text))
             {
                 condition = condition + " And Customer.Code like '%" + txtcustcode.Text.Replace("'", "''") + "%'";
@@ -318,7 +318,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             {
                 if (e.Value != null)
                 {
-                    e.Value = Convert.ToDateTime(e.Value).Hour.ToString() + ":" + Convert.ToDateTime(e.Value).Minute.ToString();
+                    e.Value = Convert.ToDateTime(e.Value).Hour.ToString() + ":" + Convert.ToDateTime(e.Value).Minute.ToString("00");
                 }
             }
         }
@@ -363,48 +363,56 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
                                 {
                                     OrderModel.Settlement SetForm = new Solbevel.Car.Net.UI.OrderModel.Settlement(Convert.ToInt32(carID), ReserveId, true);
                                     SetForm.ShowDialog();
+                                    SetForm.Dispose();
                                     break;
                                 }
                             case "1":
                                 {
                                     OrderModel.Settlement SetForm = new Solbevel.Car.Net.UI.OrderModel.Settlement(Convert.ToInt32(carID), ReserveId, true);
                                     SetForm.ShowDialog();
+                                    SetForm.Dispose();
                                     break;
                                 }
                             case "短租自驾":
                                 {
                                     OrderModel.Settlement SetForm = new Solbevel.Car.Net.UI.OrderModel.Settlement(Convert.ToInt32(carID), ReserveId, true);
                                     SetForm.ShowDialog();
+                                    SetForm.Dispose();
                                     break;                                    
                                 }
                             case "2":
                                 {
                                     OrderModel.Settlement SetForm = new Solbevel.Car.Net.UI.OrderModel.Settlement(Convert.ToInt32(carID), ReserveId, true);
                                     SetForm.ShowDialog();
+                                    SetForm.Dispose();
                                     break;                                    
                                 }
                             case "长租带驾":
                                 {
                                     OrderModel.Settlement SetForm = new Solbevel.Car.Net.UI.OrderModel.Settlement(Convert.ToInt32(carID), ReserveId, true);
                                     SetForm.ShowDialog();
+                                    SetForm.Dispose();
                                     break;
                                 }
                             case "3":
                                 {
                                     OrderModel.Settlement SetForm = new Solbevel.Car.Net.UI.OrderModel.Settlement(Convert.ToInt32(carID), ReserveId, true);
                                     SetForm.ShowDialog();
+                                    SetForm.Dispose();
                                     break;
                                 }
                             case "短租带驾":
                                 {
                                     OrderModel.SettlementShort SetForm = new Solbevel.Car.Net.UI.OrderModel.SettlementShort(Convert.ToInt32(carID), ReserveId);
                                     SetForm.ShowDialog();
+                                    SetForm.Dispose();
                                     break;
                                 }
                             case "4":
                                 {
                                     OrderModel.SettlementShort SetForm = new Solbevel.Car.Net.UI.OrderModel.SettlementShort(Convert.ToInt32(carID), ReserveId);
                                     SetForm.ShowDialog();
+                                    SetForm.Dispose();
                                     break;
                                 }
                         }
@@ -1362,7 +1370,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             // saveFileDialog
             // 
             this.saveFileDialog.DefaultExt = "xlsx";
-            this.saveFileDialog.Filter = "Excel文件|.xlsx|所有文件|*.*";
+            this.saveFileDialog.Filter = "Excel文件|*.xlsx|所有文件|*.*";
             this.saveFileDialog.RestoreDirectory = true;
             // 
             // StatisticsByReceivableDue
