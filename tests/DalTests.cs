@@ -20,9 +20,10 @@ namespace Solbevel.Car.Net.Dal.Tests
         {
             Accident dal = new Accident();
             DateTime time = new DateTime(2026, 3, 5, 10, 0, 0);
-            Assert.Equal(1, dal.Add(new Model.Accident { Time = time, Addr = "长安街", Condition = "追尾", InputUserId = 1, CarCode = "京A0001" }));
+            int added = dal.Add(new Model.Accident { Time = time, Addr = "长安街", Condition = "追尾", InputUserId = 1, CarCode = "京A0001" });
             var info = new Model.Accident.AccidentInfo { startime = time.AddDays(-1), endtime = time.AddDays(1) };
             int id = LastId(dal.GetList(info));
+            Assert.Equal(id, added);
             Model.Accident model = dal.GetModel(id);
             Assert.Equal("追尾", model.Condition);
             Assert.Equal("管理员", model.InputTrueName);
@@ -37,8 +38,9 @@ namespace Solbevel.Car.Net.Dal.Tests
         public void AccountsRolesAddListUpdateDelete()
         {
             Accounts_Roles dal = new Accounts_Roles();
-            Assert.Equal(1, dal.Add(new Model.Accounts_Roles { Description = "调度员" }));
+            int added = dal.Add(new Model.Accounts_Roles { Description = "调度员" });
             int id = LastId(dal.GetList("Description='调度员'"), "RoleID");
+            Assert.Equal(id, added);
             Assert.True(dal.Update(new Model.Accounts_Roles { RoleID = id, Description = "调度" }));
             Assert.Single(dal.GetList("Description='调度'").Tables[0].Rows);
             Assert.True(dal.Delete(new Model.Accounts_Roles { RoleID = id }));
@@ -49,8 +51,9 @@ namespace Solbevel.Car.Net.Dal.Tests
         public void BaseDepartmentAddGetUpdateListDelete()
         {
             Base_Department dal = new Base_Department();
-            Assert.Equal(1, dal.Add(new Model.Base_Department { ClassName = "车队" }));
+            int added = dal.Add(new Model.Base_Department { ClassName = "车队" });
             int id = LastId(dal.GetList("ClassName='车队'"), "ClassID");
+            Assert.Equal(id, added);
             Assert.Equal("车队", dal.GetModel(id).ClassName);
             Assert.True(dal.Update(new Model.Base_Department { ClassID = id, ClassName = "维修部" }));
             Assert.Equal("维修部", dal.GetModel(id).ClassName);
@@ -62,8 +65,9 @@ namespace Solbevel.Car.Net.Dal.Tests
         public void CarAddGetUpdateListDelete()
         {
             Car dal = new Car();
-            Assert.Equal(1, dal.Add(new Model.Car { Code = "京C1001", Brand = "大众", DayKm = 300, UserId = 1, BuyTime = new DateTime(2025, 1, 2) }));
+            int added = dal.Add(new Model.Car { Code = "京C1001", Brand = "大众", DayKm = 300, UserId = 1, BuyTime = new DateTime(2025, 1, 2) });
             int id = LastId(dal.GetList("Code='京C1001'"));
+            Assert.Equal(id, added);
             Model.Car car = dal.GetModel(id);
             Assert.Equal(300, car.DayKm);
             Assert.Equal("管理员", car.DriverName);
@@ -111,11 +115,16 @@ namespace Solbevel.Car.Net.Dal.Tests
             Car dal = new Car();
             Remind remind = new Remind();
             remind.Add(new Model.Remind { Name = "养路费", HaveTime = 10 });
-            dal.Add(new Model.Car { Code = "京C3001", RoadTime = new DateTime(2026, 1, 1), RoadEnd = DateTime.Today.AddDays(5), NextMile = 5000 });
-            dal.Add(new Model.Car { Code = "京C3002", RoadTime = new DateTime(2026, 1, 1), RoadEnd = DateTime.Today.AddDays(50) });
+            // the mileage lead is read after a date lead, the return time instead of the insurance end
+            remind.Add(new Model.Remind { Name = "二保里程", HaveTime = 5000 });
+            remind.Add(new Model.Remind { Name = "还车提醒", HaveTime = 2 });
+            dal.Add(new Model.Car { Code = "京C3001", RoadTime = new DateTime(2026, 1, 1), RoadEnd = DateTime.Today.AddDays(5), NextMile = 5000,
+                SendMile = 3000, CarTime = DateTime.Today.AddDays(1), InsureEnd = DateTime.Today.AddDays(100) });
+            dal.Add(new Model.Car { Code = "京C3002", RoadTime = new DateTime(2026, 1, 1), RoadEnd = DateTime.Today.AddDays(50),
+                SendMile = 8000, CarTime = DateTime.Today.AddDays(10), InsureEnd = DateTime.Today.AddDays(1) });
             var due = dal.GetRemindList().Where(r => r.CarCode.StartsWith("京C300")).ToList();
-            Assert.Single(due);
-            Assert.Equal("养路费", due[0].RemindName);
+            Assert.Equal(new[] { "京C3001 养路费", "京C3001 二保里程", "京C3001 还车提醒" }, due.Select(r => r.CarCode + " " + r.RemindName).ToArray());
+            Assert.Equal(DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"), due[2].EndDate);
             Assert.Equal(DateTime.Today.AddDays(5).ToString("yyyy-MM-dd"), due[0].EndDate);
             Assert.Equal(5000, due[0].Next2KM);
             foreach (DataRow r in dal.GetList("Code like '京C300%'").Tables[0].Rows) dal.Delete((int)r["Id"]);
@@ -126,8 +135,9 @@ namespace Solbevel.Car.Net.Dal.Tests
         public void CashAddGetUpdateListDelete()
         {
             Cash dal = new Cash();
-            Assert.Equal(1, dal.Add(new Model.Cash { Code = "X001", IntoPrice = 120.5m, Marks = "现金" }));
+            int added = dal.Add(new Model.Cash { Code = "X001", IntoPrice = 120.5m, Marks = "现金" });
             int id = LastId(dal.GetList("Code='X001'"));
+            Assert.Equal(id, added);
             Model.Cash cash = dal.GetModel(id);
             Assert.Equal(120.5m, cash.IntoPrice);
             cash.OutPrice = 20m;
@@ -141,10 +151,11 @@ namespace Solbevel.Car.Net.Dal.Tests
         public void CustomerAddGetUpdateListDelete()
         {
             Customer dal = new Customer();
-            Assert.Equal(1, dal.Add(new Model.Customer { Code = "K001", Name = "张三", Custype = 2, OrgCode = "A1" }));
+            int added = dal.Add(new Model.Customer { Code = "K001", Name = "张三", Custype = 2, OrgCode = "A1" });
             DataSet ds = dal.GetList("Code='K001'");
             Assert.Equal("企业客户", ds.Tables[0].Rows[0]["Custype"]);
             int id = LastId(ds);
+            Assert.Equal(id, added);
             Model.Customer customer = dal.GetModel(id);
             Assert.Equal(2, customer.Custype);
             customer.Name = "李四";
@@ -173,8 +184,9 @@ namespace Solbevel.Car.Net.Dal.Tests
         public void RemindAddGetUpdateListDelete()
         {
             Remind dal = new Remind();
-            Assert.Equal(1, dal.Add(new Model.Remind { Name = "年审", HaveTime = 7 }));
+            int added = dal.Add(new Model.Remind { Name = "年审", HaveTime = 7 });
             int id = LastId(dal.GetList("Name='年审'"));
+            Assert.Equal(id, added);
             Assert.Equal(7, dal.GetModel(id).HaveTime);
             Assert.True(dal.Update(new Model.Remind { Id = id, Name = "年审", HaveTime = 9 }));
             Assert.Equal(9, dal.GetModel(id).HaveTime);

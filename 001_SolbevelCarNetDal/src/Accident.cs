@@ -52,14 +52,14 @@ namespace Solbevel.Car.Net.Dal
             parameters[12].Value = model.Customer;
             parameters[13].Value = model.Driver;
 
-            // Returns the affected-row count from the procedure, not the new key; after the call
-            // the generated Id is read from parameters[0], which is an output parameter.
+            // The procedure returns the affected-row count; after the call the generated Id is
+            // read from parameters[0], which is an output parameter.
             int rowsAffected = SqlHelper.ExecuteNonQuery(CommandType.StoredProcedure, "Accident_ADD", parameters);
-            // Any count of zero or less gives 0, so callers only need to test for a positive
-            // result.
+            // The new Id is returned; any count of zero or less gives 0, so callers only need to
+            // test for a positive result.
             if (rowsAffected > 0)
             {
-                return rowsAffected;
+                return Convert.ToInt32(parameters[0].Value);
             }
             else
             {

@@ -30,7 +30,7 @@ namespace Solbevel.Car.Net.Dal
             int result = SqlHelper.ExecuteNonQuery(CommandType.StoredProcedure, "Accounts_Roles_ADD", parameters);
             if (result > 0)
             {
-                return result;
+                return Convert.ToInt32(parameters[0].Value);
             }
             else
             {

@@ -31,7 +31,7 @@ namespace Solbevel.Car.Net.Dal
             int result = SqlHelper.ExecuteNonQuery(CommandType.StoredProcedure, "ArticleBase_Department_ADD", parameters);
             if (result > 0)
             {
-                return result;
+                return Convert.ToInt32(parameters[0].Value);
             }
             else
             {

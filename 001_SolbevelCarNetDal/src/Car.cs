@@ -128,7 +128,7 @@ namespace Solbevel.Car.Net.Dal
                 int rows = SqlHelper.ExecuteNonQuery(CommandType.StoredProcedure, "ArticleCar_ADD", parameters);
                 if (rows > 0)
                 {
-                    return rows;
+                    return Convert.ToInt32(parameters[0].Value);
                 }
                 else
                 {
@@ -620,6 +620,11 @@ namespace Solbevel.Car.Net.Dal
                         dtRemind = dtRemind.AddDays(intTime);
                         strDateTime = dtRemind.ToString("yyyy-MM-dd");
                     }
+                    else
+                    {
+                        //二保里程按提前的里程比较
+                        strDateTime = intTime.ToString();
+                    }
                     //循环
                     switch (dr["Name"].ToString().Trim())
                     {
@@ -648,7 +653,7 @@ namespace Solbevel.Car.Net.Dal
                             strColumnName = "SendMile";
                             break;
                         case "还车提醒":
-                            strColumnName = "InsureEnd";
+                            strColumnName = "CarTime";
                             break;
                         default:
                             break;
@@ -740,7 +745,7 @@ namespace Solbevel.Car.Net.Dal
                 if (strRemindName == "还车提醒")
                 {
                     strStartTime = "InsureTime";
-                    strEndTime = "InsureEnd";
+                    strEndTime = "CarTime";
                 }
                 foreach (DataRow drObj in ds.Tables[0].Rows)
                 {
@@ -751,9 +756,11 @@ namespace Solbevel.Car.Net.Dal
                         if (strRemindName != "二保里程")
                         {
                             objInfo.EndDate = Convert.ToDateTime(drObj[strEndTime].ToString()).ToString("yyyy-MM-dd");
-                            objInfo.StartDate = Convert.ToDateTime(drObj[strStartTime].ToString()).ToString("yyyy-MM-dd");
+                            if (drObj[strStartTime] != DBNull.Value)
+                                objInfo.StartDate = Convert.ToDateTime(drObj[strStartTime].ToString()).ToString("yyyy-MM-dd");
                         }
-                        objInfo.Next2KM = Convert.ToInt32(drObj["NextMile"].ToString());
+                        if (drObj["NextMile"] != DBNull.Value)
+                            objInfo.Next2KM = Convert.ToInt32(drObj["NextMile"].ToString());
                         objInfo.Remarks = drObj["Marks"].ToString();
                         objInfo.RemindName = strRemindName;
                         objInfo.HaveTime = intHaveTime;

@@ -114,7 +114,7 @@ namespace Solbevel.Car.Net.Dal
 			int result = SqlHelper.ExecuteNonQuery(CommandType.StoredProcedure,"Customer_ADD",parameters);
 			if(result>0)
             {
-                return result;
+                return Convert.ToInt32(parameters[0].Value);
             }
             return 0;
 		}

@@ -29,7 +29,7 @@ namespace Solbevel.Car.Net.Dal
             
 			if(result>0)
 			{
-				return result ;
+				return Convert.ToInt32(parameters[0].Value);
 			}
 			else
 			{
