@@ -795,17 +795,12 @@ namespace Solbevel.Car.Net.UI.PrintExport
             }
             finally
             {
-                // 关闭文档
-                if (doc != null)
-                    doc.Close(ref saveChange, ref missing, ref missing);
-
-                // 退出应用
-                if (wordApp != null)
-                    wordApp.Quit(ref saveChange, ref missing, ref missing);
+                // 关闭文档，退出应用
+                CloseWord(doc);
             }
         }
         /// <summary>
-        /// 关闭文档并退出Word，用于填写失败、没有走到BeginPrint时
+        /// 关闭文档并退出Word：打印之后，或填写失败、没有走到BeginPrint时
         /// </summary>
         /// <param name="doc">已打开的文档，未打开时为null</param>
         private void CloseWord(Document doc)
