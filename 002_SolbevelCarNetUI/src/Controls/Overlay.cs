@@ -155,7 +155,7 @@ namespace Solbevel.Car.Net.UI.Controls {
         /// </summary>
         private void Overlay_FadedOut(object sender, EventArgs e) {
             aop.Hide();
-            aop.StopAnimatinon();
+            aop.StopAnimation();
             this.Hide();
             _fadingOut = false;
         }
@@ -216,15 +216,14 @@ namespace Solbevel.Car.Net.UI.Controls {
 
         /// <summary>
         /// The getter returns the configured target, not the current fade level held in _opacity.
-        /// Values are clamped to 0..100 percent; the bound reuses the indicator width constant,
-        /// which happens to equal 100.
+        /// Values are clamped to 0..100 percent.
         /// </summary>
         public int Opacity {
             get { return _defaultOpacity; }
             set {
                 int op = value;
 
-                if (op > INDICATOR_MODE_WIDTH) op = INDICATOR_MODE_WIDTH;
+                if (op > 100) op = 100;
                 else if (op < 0) op = 0;
 
                 this._opacity = op;
