@@ -89,7 +89,7 @@ namespace Solbevel.Car.Net.UI.Controls
             });
         }
 
-        public void StopAnimatinon()
+        public void StopAnimation()
         {
             if (!ImageAnimator.CanAnimate(this.loadingIndicator))
             {

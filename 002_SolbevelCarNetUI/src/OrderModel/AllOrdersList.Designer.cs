@@ -779,7 +779,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
             this.Name = "AllOrdersList";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "所有订单";
-            this.Load += new System.EventHandler(this.ShortLeaseWithDriverList_Load);
+            this.Load += new System.EventHandler(this.AllOrdersList_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.groupBox1.ResumeLayout(false);

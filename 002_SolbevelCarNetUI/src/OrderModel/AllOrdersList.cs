@@ -36,7 +36,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
         }
 
 
-        private void ShortLeaseWithDriverList_Load(object sender, EventArgs e)
+        private void AllOrdersList_Load(object sender, EventArgs e)
         {
             BindComboBoxInfo();
             GetSearchString();
@@ -416,7 +416,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
                                                 else
                                                 {
                                                     PageCommon.Alert("查找的车辆不存在，请重新查询！");
-                                                    txtCarCode.Text = driverName;
+                                                    txtCarCode.Text = carCode;
                                                 }
                                                 overlay.FadeOut();
                                                 System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -442,13 +442,13 @@ namespace Solbevel.Car.Net.UI.OrderModel
             }
         }
 
-        string driverName = string.Empty;
+        string carCode = string.Empty;
         private void dgvDriverInfo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
                 txtCarCode.Text = dgvDriverInfo.CurrentRow.Cells["车牌号1"].Value.ToString();
-                driverName = txtCarCode.Text;
+                carCode = txtCarCode.Text;
                 dgvDriverInfo.Visible = false;
                 txtCustomName.Focus();
             }

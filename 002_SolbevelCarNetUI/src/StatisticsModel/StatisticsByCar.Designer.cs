@@ -564,7 +564,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             this.dgvDriverInfo.TabIndex = 102;
             this.dgvDriverInfo.Visible = false;
             this.dgvDriverInfo.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvDriverInfo_CellFormatting);
-            this.dgvDriverInfo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvInfo_KeyDown);
+            this.dgvDriverInfo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvDriverInfo_KeyDown);
             this.dgvDriverInfo.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dgvDriveInfo_DataBindingComplete);
             // 
             // 车牌号1

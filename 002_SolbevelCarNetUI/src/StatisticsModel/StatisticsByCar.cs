@@ -18,7 +18,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
         private Solbevel.Car.Net.UI.AccountsUsersSvc.SoapHeaderClass sopaHeader = new Solbevel.Car.Net.UI.AccountsUsersSvc.SoapHeaderClass();
         private string strSearch = string.Empty;
         private DataSet dsAll = null;
-        private string driverName = string.Empty;
+        private string carCode = string.Empty;
         #endregion
         /// <summary>
         /// 按车辆统计
@@ -366,14 +366,14 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
                 }
                 else
                 {
-                    DisplayCustomeLIst(strSearch, "车牌号");
+                    DisplayCarLIst(strSearch, "车牌号");
                 }
             }
         }
         /// <summary>
         /// 车辆显示
         /// </summary>
-        private void DisplayCustomeLIst(string strSearch, string type)
+        private void DisplayCarLIst(string strSearch, string type)
         {
             string strSelectWhere = "";
             if (string.IsNullOrEmpty(strSearch))
@@ -407,7 +407,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
                             else
                             {
                                 PageCommon.Alert("查找的车辆不存在，请重新查询！");
-                                txtCarCode.Text = driverName;
+                                txtCarCode.Text = carCode;
                             }
                             overlay.FadeOut();
                             Cursor.Current = Cursors.Default;
@@ -437,12 +437,12 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
         /// <summary>
         /// 按回车键确定选择车辆信息
         /// </summary>
-        private void dgvInfo_KeyDown(object sender, KeyEventArgs e)
+        private void dgvDriverInfo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
                 txtCarCode.Text = dgvDriverInfo.CurrentRow.Cells["车牌号1"].Value.ToString();
-                driverName = txtCarCode.Text;
+                carCode = txtCarCode.Text;
                 dgvDriverInfo.Visible = false;
                 dtstarttime.Focus();
             }

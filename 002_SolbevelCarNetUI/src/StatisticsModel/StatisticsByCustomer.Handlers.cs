@@ -281,9 +281,9 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
                 {
                     string fileSavePos = this.saveFileDialog.FileName;
 
-                    var huaGeLingQuan = new ExcelHelper();
+                    var excelHelper = new ExcelHelper();
                     var exportErrorMessage = string.Empty;
-                    if (huaGeLingQuan.StatisticsByCustomerLongNotDriverExport(this.dsAllLongNotDriver, fileSavePos, ref exportErrorMessage))
+                    if (excelHelper.StatisticsByCustomerLongNotDriverExport(this.dsAllLongNotDriver, fileSavePos, ref exportErrorMessage))
                     {
                         PageCommon.Notify("文档导出成功！");
                         this.overlay.FadeOut();

@@ -378,19 +378,19 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
         }
         #endregion
         #region ── 司机姓名查询 ────────────────────
-        private void txtName_KeyDown(object sender, KeyEventArgs e)
+        private void txtDriverName_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
-                string vno = txtDriverName.Text;
-                if (string.IsNullOrEmpty(vno))
+                string strDriverName = txtDriverName.Text;
+                if (string.IsNullOrEmpty(strDriverName))
                 {
                     DialogWarning warn = new DialogWarning("驾驶员姓名不能为空！");
                     warn.ShowDialog();
                 }
                 else
                 {
-                    DisplayCustomeLIst(vno, "姓名");
+                    DisplayDriverLIst(strDriverName, "姓名");
                 }
             }
         }
@@ -399,7 +399,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
         /// </summary>
         /// <param name="strSearch"></param>
         /// <param name="type"></param>
-        private void DisplayCustomeLIst(string strSearch, string type)
+        private void DisplayDriverLIst(string strSearch, string type)
         {
             if (string.IsNullOrEmpty(strSearch))
             {
@@ -459,7 +459,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             }
         }
 
-        private void dgvInfo_KeyDown(object sender, KeyEventArgs e)
+        private void dgvDriverInfo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
@@ -669,7 +669,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             this.dgvDriverInfo.Size = new System.Drawing.Size(294, 87);
             this.dgvDriverInfo.TabIndex = 96;
             this.dgvDriverInfo.Visible = false;
-            this.dgvDriverInfo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvInfo_KeyDown);
+            this.dgvDriverInfo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvDriverInfo_KeyDown);
             this.dgvDriverInfo.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dgvDriveInfo_DataBindingComplete);
             // 
             // 姓名
@@ -876,7 +876,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             this.txtDriverName.Name = "txtDriverName";
             this.txtDriverName.Size = new System.Drawing.Size(109, 23);
             this.txtDriverName.TabIndex = 5;
-            this.txtDriverName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtName_KeyDown);
+            this.txtDriverName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDriverName_KeyDown);
             // 
             // label1
             // 

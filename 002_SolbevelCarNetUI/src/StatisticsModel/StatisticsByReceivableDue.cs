@@ -101,7 +101,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             dtendtime.Value = timeNow;
         }
 
-		private void UserList_Load(object sender, EventArgs e)
+		private void StatisticsByReceivableDue_Load(object sender, EventArgs e)
 		{
 			BindComboBoxInfo();
             GetSearchString();
@@ -571,7 +571,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             }
         }
 
-        private void dgvInfo_KeyDown(object sender, KeyEventArgs e)
+        private void dgvCustomer_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
@@ -1289,7 +1289,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             this.dgvCustomer.Size = new System.Drawing.Size(724, 174);
             this.dgvCustomer.TabIndex = 106;
             this.dgvCustomer.Visible = false;
-            this.dgvCustomer.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvInfo_KeyDown);
+            this.dgvCustomer.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvCustomer_KeyDown);
             this.dgvCustomer.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dgvCustomer_DataBindingComplete);
             // 
             // 客户编号
@@ -1386,7 +1386,7 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             this.Name = "StatisticsByReceivableDue";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "财务统计";
-            this.Load += new System.EventHandler(this.UserList_Load);
+            this.Load += new System.EventHandler(this.StatisticsByReceivableDue_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.groupBox1.ResumeLayout(false);
