@@ -29,7 +29,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
             this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.lblMarks = new System.Windows.Forms.Label();
-            this.lbl234 = new System.Windows.Forms.Label();
+            this.lblMarksCaption = new System.Windows.Forms.Label();
             this.lblPriceType = new System.Windows.Forms.Label();
             this.label21 = new System.Windows.Forms.Label();
             this.lblFlayCode = new System.Windows.Forms.Label();
@@ -113,7 +113,7 @@ namespace Solbevel.Car.Net.UI.OrderModel
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.lblMarks);
-            this.groupBox1.Controls.Add(this.lbl234);
+            this.groupBox1.Controls.Add(this.lblMarksCaption);
             this.groupBox1.Controls.Add(this.lblPriceType);
             this.groupBox1.Controls.Add(this.label21);
             this.groupBox1.Controls.Add(this.lblFlayCode);
@@ -185,14 +185,14 @@ namespace Solbevel.Car.Net.UI.OrderModel
             this.lblMarks.TabIndex = 57;
             this.lblMarks.Text = "label27";
             // 
-            // lbl234
+            // lblMarksCaption
             // 
-            this.lbl234.AutoSize = true;
-            this.lbl234.Location = new System.Drawing.Point(121, 435);
-            this.lbl234.Name = "lbl234";
-            this.lbl234.Size = new System.Drawing.Size(50, 17);
-            this.lbl234.TabIndex = 56;
-            this.lbl234.Text = "备注：";
+            this.lblMarksCaption.AutoSize = true;
+            this.lblMarksCaption.Location = new System.Drawing.Point(121, 435);
+            this.lblMarksCaption.Name = "lblMarksCaption";
+            this.lblMarksCaption.Size = new System.Drawing.Size(50, 17);
+            this.lblMarksCaption.TabIndex = 56;
+            this.lblMarksCaption.Text = "备注：";
             // 
             // lblPriceType
             // 
@@ -843,6 +843,6 @@ namespace Solbevel.Car.Net.UI.OrderModel
         private System.Windows.Forms.Label lblPriceType;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.Label lblMarks;
-        private System.Windows.Forms.Label lbl234;
+        private System.Windows.Forms.Label lblMarksCaption;
     }
 }

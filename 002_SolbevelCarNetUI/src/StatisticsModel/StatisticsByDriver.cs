@@ -193,13 +193,13 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
                 {
                     if (result.Error == null)
                     {
-                        DataSet DS_User = (DataSet)result.Result;
-                        DataRow newrow = DS_User.Tables[0].NewRow();
+                        DataSet ds = (DataSet)result.Result;
+                        DataRow newrow = ds.Tables[0].NewRow();
                         newrow["Id"] = "-1";
                         newrow["Name"] = "全部";
                         newrow["Namevalue"] = "全部";
-                        DS_User.Tables[0].Rows.Add(newrow);
-                        DataView dv = DS_User.Tables[0].DefaultView;
+                        ds.Tables[0].Rows.Add(newrow);
+                        DataView dv = ds.Tables[0].DefaultView;
                         dv.Sort = "id asc";
                         cmbpaytype.DisplayMember = "Namevalue";
                         cmbpaytype.ValueMember = "Id";

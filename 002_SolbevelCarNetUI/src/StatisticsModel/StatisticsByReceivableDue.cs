@@ -122,13 +122,13 @@ namespace Solbevel.Car.Net.UI.StatisticsModel
             {
                 if (result.Error == null)
                 {
-                    DataSet dsRemoveList = (DataSet)result.Result;
-                    DataRow row = dsRemoveList.Tables[0].NewRow();
+                    DataSet ds = (DataSet)result.Result;
+                    DataRow row = ds.Tables[0].NewRow();
                     row["Id"] = "-1";
                     row["Name"] = "全部";
                     row["Namevalue"] = "全部";
-                    dsRemoveList.Tables[0].Rows.Add(row);
-                    DataView dv = dsRemoveList.Tables[0].DefaultView;
+                    ds.Tables[0].Rows.Add(row);
+                    DataView dv = ds.Tables[0].DefaultView;
                     dv.Sort = "id asc";
                     cmbpaytype.DisplayMember = "Namevalue";
                     cmbpaytype.ValueMember = "Id";
