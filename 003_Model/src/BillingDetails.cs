@@ -15,13 +15,9 @@ namespace Solbevel.Car.Net.Model
         public BillingDetails()
         { }
         #region Model
-        /// <summary>
-        /// The backing names end in code, but the public properties end in ID. The stored value is
-        /// the same int either way.
-        /// </summary>
         private int _billingdetailsid;
-        private int _intosectioncode;
-        private int _customercode;
+        private int _intosectionid;
+        private int _customerid;
         /// <summary>
         /// Nullable dates are null when unset rather than DateTime.MinValue, unlike the Customer
         /// and Car classes. Code copying between them must map null to and from MinValue.
@@ -60,18 +56,16 @@ namespace Solbevel.Car.Net.Model
         /// </summary>
         public int IntoSectionID
         {
-            // Named IntoSectionID in public, though its field is _intosectioncode. Serialization
-            // and callers see only the public name.
-            set { _intosectioncode = value; }
-            get { return _intosectioncode; }
+            set { _intosectionid = value; }
+            get { return _intosectionid; }
         }
         /// <summary>
         /// 客户ID
         /// </summary>
         public int CustomerID
         {
-            set { _customercode = value; }
-            get { return _customercode; }
+            set { _customerid = value; }
+            get { return _customerid; }
         }
         /// <summary>
         /// 交易时间
